@@ -1,0 +1,85 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace IMCommonCtrlLib;
+
+[GuidAttribute("E95E109F-3A88-40E2-8429-0546C20874E6")]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+[ComImport]
+public interface IAdviser
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void Advise([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void UnAdvise();
+}
+
+[GuidAttribute("C0910FF7-93AB-4105-B6C5-A673830DAFED")]
+[ClassInterface(ClassInterfaceType.None)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ComSourceInterfaces("IMCommonCtrlLib._ISoldevioPluginMessageStorageEvents\0\0")]
+[ComImport]
+public class SoldevioPluginMessageStorageClass : ISoldevioPluginMessageStorage, SoldevioPluginMessageStorage, _ISoldevioPluginMessageStorageEvents_Event, IAdviser
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object GetMessages([In][MarshalAs(UnmanagedType.BStr)] string Contact);
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object GetContactList();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(4)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_MessageByNum([In][MarshalAs(UnmanagedType.BStr)] string Contact, [In] uint lIdx);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(5)]
+    public virtual extern void UpdateName([In][MarshalAs(UnmanagedType.BStr)] string OldContact, [In][MarshalAs(UnmanagedType.BStr)] string NewContact);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void Advise([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void UnAdvise();
+}
+
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+[ClassInterface(ClassInterfaceType.None)]
+public sealed class _ISoldevioPluginMessageStorageEvents_SinkHelper : _ISoldevioPluginMessageStorageEvents
+{
+    public _ISoldevioPluginMessageStorageEvents_OnNewMessageEventHandler m_OnNewMessageDelegate;
+
+    public _ISoldevioPluginMessageStorageEvents_OnAddContactEventHandler m_OnAddContactDelegate;
+
+    public int m_dwCookie;
+
+    public void OnNewMessage(string a)
+    {
+        if (m_OnNewMessageDelegate != null)
+        {
+            m_OnNewMessageDelegate(a);
+        }
+    }
+
+    public void OnAddContact(string a)
+    {
+        if (m_OnAddContactDelegate != null)
+        {
+            m_OnAddContactDelegate(a);
+        }
+    }
+
+    internal _ISoldevioPluginMessageStorageEvents_SinkHelper()
+    {
+        m_dwCookie = 0;
+        m_OnNewMessageDelegate = null;
+        m_OnAddContactDelegate = null;
+    }
+}

@@ -1,0 +1,256 @@
+namespace FenteTia {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    
+    [ComImport()]
+    [Guid("F17D4FC2-9A0C-4B0C-866D-84DBB6D396AD")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface ISoldevioDictionary13 : ISoldevioDictionary12 {
+        
+        [DispId(1610678272)]
+        tagDICTTYPE Type { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [IndexerName("AlphaReady")]
+        [DispId(1610678274)]
+        int this[[In()] tagDICTEDITMODE Mode] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        int get_EntryCount([In()] tagDICTEDITMODE Mode);
+        
+        [DispId(1610678276)]
+        int BagCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetPathName([In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPStr)] [Out()] string Path);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetDictInfo(out tagDICTINFO pInfo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void PutDictInfo([In()] ref tagDICTINFO pInfo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetPropUUID(out Guid pVal);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void InitAlphaList([In()] tagDICTEDITMODE Mode, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pCallback, [In()] int Flags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        short GetKeyRange([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] out sbyte[] rKeys);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        short GetDICTENTRY2Range([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] [MarshalAs(UnmanagedType.I2)] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        short GetEntryRange([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry rEnties);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISoldevioLexema CreateLexema();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        SoldevioEntry CreateEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib, [In()] int Visible);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISoldevioTree ReadTree([In()] [MarshalAs(UnmanagedType.LPStr)] string pRootKey);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISoldevioBag ReadBag([In()] int Index);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteBag([In()] int Index, [In()] [MarshalAs(UnmanagedType.Interface)] ISoldevioBag pBag);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        SoldevioEntry ReadEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteEntry([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioEntry pEntry, [In()] [MarshalAs(UnmanagedType.I2)] short Count, [In()] ref tagALPHALISTITEM rItems);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteDICTENTRY2([In()] ref tagDICTENTRY2 pDictEntry, [In()] int Visible, [In()] [MarshalAs(UnmanagedType.I2)] short Count, [In()] ref tagALPHALISTITEM rItems);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ReadDICTENTRY2([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetCodes([MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] KeyCodes, [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] AttribCodes, [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] TrdCodes);
+        
+        [DispId(1610678296)]
+        byte Localize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [DispId(1610678298)]
+        int LicNumber { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [DispId(1610678300)]
+        int DirID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SetDirID([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioDictionary pDict);
+        
+        [DispId(1610678303)]
+        ISoldevioCompressor Compressor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void EnumDictionary([In()] [MarshalAs(UnmanagedType.Interface)] ISoldevioEnumDictionary pEnum);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void FindEntries([In()] [MarshalAs(UnmanagedType.LPStr)] string pHead, [In()] [MarshalAs(UnmanagedType.LPStr)] string pTail, [In()] int IgnoreCase, [In()] int MatchPhrase, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void HasPhrases([In()] [MarshalAs(UnmanagedType.LPStr)] string Key);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        int GetIndexFromKey([In()] tagDICTEDITMODE Mode, [In()] [MarshalAs(UnmanagedType.LPStr)] string Key);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISoldevioAlphaList get_AlphaList([In()] tagDICTEDITMODE Mode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteMultiDICTENTRY2([In()] [MarshalAs(UnmanagedType.I2)] short EntryCount, [In()] ref tagDICTENTRY2 rDictEntries, [In()] ref int rVisible, [In()] [MarshalAs(UnmanagedType.I2)] short AlphaCount, [In()] ref tagALPHALISTITEM rItems, [In()] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteEntries([In()] int Count, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void FindEntriesEx([In()] [MarshalAs(UnmanagedType.LPStr)] string pHead, [In()] [MarshalAs(UnmanagedType.LPStr)] string pTail, [In()] int IgnoreCase, [In()] int MatchPhrase, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [In()] [Out()] ref byte ModRes, [In()] [Out()] ref tagREADEXTPARAM ExtParam, [In()] [Out()] ref short ObLen, [In()] [MarshalAs(UnmanagedType.I2)] short MinObLen, [In()] [Out()] [MarshalAs(UnmanagedType.I2)] ref short pDlo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Defragment();
+        
+        [DispId(1610809345)]
+        uint BinVersion { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610809346)]
+        uint LingVersion { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISoldevioTerm CreateTerm();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISoldevioEntry2 CreateEntry2([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] [MarshalAs(UnmanagedType.LPStr)] string pAttrib, [In()] int Visible);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string Key, [In()] [MarshalAs(UnmanagedType.LPStr)] string Attrib, [In()] int ProsnSize, [In()] ref short Prosn, [In()] [MarshalAs(UnmanagedType.LPStr)] string Trd, [In()] int LexPropsSize, [In()] ref sbyte LexProps, [In()] int TermPropsSize, [In()] ref sbyte TermProps, [In()] int Visible, [In()] [MarshalAs(UnmanagedType.I2)] short Count, [In()] ref tagALPHALISTITEM rItems);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteMultiDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.I2)] short DictEntriesCount, [In()] int DictEntriesSize, [In()] ref byte pDictEntries, [In()] int KeyOffset, [In()] int AttribOffset, [In()] int ProsnSize, [In()] int ProsnOffset, [In()] int TrdOffset, [In()] int LexPropsSize, [In()] int LexemaPropsOffset, [In()] int TermPropsSize, [In()] int TermPropsOffset, [In()] ref int rVisible, [In()] [MarshalAs(UnmanagedType.I2)] short AlphaCount, [In()] ref tagALPHALISTITEM rItems, [In()] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        
+        [DispId(1610809352)]
+        int EnableQuickWrite { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        uint GetBagIndex([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void PutPropUUID([In()] ref Guid pVal);
+        
+        [DispId(1610874881)]
+        uint Sign { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610874882)]
+        uint DictSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610874883)]
+        uint HeaderPos { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610874884)]
+        uint CurrentSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610874885)]
+        uint LastSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610874886)]
+        uint FirstEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(1610874887)]
+        uint AlphaUID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetVersionInfo([In()] [MarshalAs(UnmanagedType.I2)] short Count, out sbyte Val);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteBag([In()] int Index);
+        
+        [DispId(1610874890)]
+        uint Sign98 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [MarshalAs(UnmanagedType.LPStr)] [Out()] string Key, [In()] int PriznSize, out sbyte Prizn, [In()] int ProznSize, out short Prozn, [In()] int TrdSize, [MarshalAs(UnmanagedType.LPStr)] [Out()] string Trd, [In()] int LexemaPropsSize, out sbyte LexemaProps, [In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
+        
+        [DispId(1610940416)]
+        uint ExpiresDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [DispId(1610940418)]
+        uint SetupDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetDictInfoProp([In()] [MarshalAs(UnmanagedType.LPStr)] string lpName, [In()] int lPropSize, out sbyte pProp);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void PutDictInfoProp([In()] [MarshalAs(UnmanagedType.LPStr)] string lpName, [In()] int lPropSize, [In()] ref sbyte pProp);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        int GetDictInfoPropSize([In()] [MarshalAs(UnmanagedType.LPStr)] string lpName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        int GetDictInfoPropCount();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetDictInfoPropName([In()] int lIndex, [In()] int lSize, [MarshalAs(UnmanagedType.LPStr)] [Out()] string pName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void RemoveDictInfoProp([In()] [MarshalAs(UnmanagedType.LPStr)] string pName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void FindEntriesWithPriority([In()] [MarshalAs(UnmanagedType.LPStr)] string lpszKey, [In()] uint dwFlags, [In()] [MarshalAs(UnmanagedType.I2)] short nWordsAllocCount, [In()] [MarshalAs(UnmanagedType.I2)] short nAllocCount, out short pRealCount, out short pWordsRealCount, out tagPRIORITYINFO pPriorityInfo, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppRoot, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppTail, out tagREADEXTPARAM pWordInfo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteAllBags();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteEntries2([In()] int bEnableQuickWrite, [In()] int Count, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ConvertBinStructure([In()] ushort newVal, [In()] [MarshalAs(UnmanagedType.Interface)] ISoldevioProgress pProgress);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CopyTo([In()] [MarshalAs(UnmanagedType.LPStr)] string lpFile);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CreateCryptoChars([MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] KeyCodes, [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] AttribCodes, [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] TrdCodes);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object GetDictEdit();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void FindEntriesWithPriority2([In()] [MarshalAs(UnmanagedType.LPStr)] string lpszKey, [In()] uint dwFlags, [In()] [MarshalAs(UnmanagedType.I2)] short nWordsAllocCount, [In()] [MarshalAs(UnmanagedType.I2)] short nAllocCount, out short pRealCount, out short pWordsRealCount, out tagPRIORITYINFO2 pPriorityInfo, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppRoot, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppTail, out tagREADEXTPARAM pWordInfo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetPathName2([In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPWStr)] [Out()] string Path);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetDictInfo2([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioDictInfo pInfo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void PutDictInfo2([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioDictInfo pInfo);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ReadBagData([In()] int Index, [In()] int AllocLen, out int pRealLen, out byte rData);
+    }
+}

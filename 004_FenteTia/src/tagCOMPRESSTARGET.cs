@@ -1,0 +1,12 @@
+namespace FenteTia
+{
+	public enum tagCOMPRESSTARGET
+	{
+		
+		COMPRESSTARGET_KEY = 0,
+		
+		COMPRESSTARGET_ATTRIBUTES = 1,
+		
+		COMPRESSTARGET_TRASLATION = 2,
+	}
+}

@@ -1,0 +1,12 @@
+namespace FenteTia
+{
+	public enum tagDICTENTRYTYPE
+	{
+		
+		DICTENTRYTYPE_NORMAL = 0,
+		
+		DICTENTRYTYPE_INVISIBLE = 1,
+		
+		DICTENTRYTYPE_SPECIAL = 2,
+	}
+}
