@@ -48,6 +48,12 @@ public class SoldevioPluginMessageStorageClass : ISoldevioPluginMessageStorage, 
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void UnAdvise();
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern event _ISoldevioPluginMessageStorageEvents_OnNewMessageEventHandler OnNewMessage;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern event _ISoldevioPluginMessageStorageEvents_OnAddContactEventHandler OnAddContact;
 }
 
 [TypeLibType(TypeLibTypeFlags.FHidden)]

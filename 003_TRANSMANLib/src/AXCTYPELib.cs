@@ -80,6 +80,14 @@ namespace TRANSMANLib
         
         [DispId(22)]
         public virtual extern void set_IsProcessorActive([In()] short nIndex, [In()] bool pVal);
+        
+        public virtual extern event IIxdatraTransEvents_PropertyChangeEventHandler PropertyChange;
+        
+        public virtual extern event IIxdatraTransEvents_StateChangeEventHandler StateChange;
+        
+        public virtual extern event IIxdatraTransEvents_TextChangeEventHandler TextChange;
+        
+        public virtual extern event IIxdatraTransEvents_ProgressChangeEventHandler ProgressChange;
     }
     
     public enum tagIFSTATE

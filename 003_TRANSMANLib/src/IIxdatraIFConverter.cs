@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace TRANSMANLib
+{
+	[ComImport]
+	[Guid("4BDC045F-2C30-4B4F-91AC-B13FE549A3C2")]
+	[TypeLibType(4160)]
+	public interface IIxdatraIFConverter
+	{
+	}
+}
