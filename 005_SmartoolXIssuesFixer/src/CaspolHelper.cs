@@ -22,7 +22,11 @@ namespace SmartoolXIssuesFixer
                 if (!FindCASPlocicy(CASPoliceItem))
                 {
                     //создаем CAS-policy
-                    return SetCASPolicy(CASPoliceItem);
+                    if (!SetCASPolicy(CASPoliceItem))
+                    {
+                        IssuesFixerLog.WriteString(Messages.OP_RESULT_FAIL, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
+                        return false;
+                    }
                 }
             }
             catch (Exception eX)

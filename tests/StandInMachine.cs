@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace SmartoolXIssuesFixer.Tests
+{
+    // A fresh copy of the stand-in Windows machine of stubs/ in a temporary folder of its own,
+    // and the real SmartoolXIssuesFixer.exe started on it through the README's start script.
+    internal sealed class StandInMachine
+    {
+        public const string UserOffice = @"Users\S-1-5-21-0\Software\Microsoft\Office";
+        public const string Uninstall = @"LocalMachine\SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+        public const string Folders = @"LocalMachine\SOFTWARE\Project MT\IXDATRA9\Folders";
+
+        private static readonly string Stubs = Path.Combine(RepositoryRoot(), "stubs");
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "machine-" + Guid.NewGuid().ToString("N"));
+
+        public StandInMachine()
+        {
+            Bash("\"$1\"/machine.sh \"$2\"");
+        }
+
+        public string Start()
+        {
+            return Bash("\"$1\"/smartoolx.sh \"$2\"");
+        }
+
+        public string StartAsUnprivilegedUser()
+        {
+            return Bash("chmod a+w \"$2\" && setpriv --reuid=nobody --regid=nogroup --clear-groups \"$1\"/smartoolx.sh \"$2\"");
+        }
+
+        public string Log
+        {
+            get { return File.ReadAllText(Directory.GetFiles(Folder, "IssuesFixerLog_*.log").OrderBy(File.GetLastWriteTimeUtc).Last()); }
+        }
+
+        public string Text(string name)
+        {
+            return File.ReadAllText(Path.Combine(Folder, name));
+        }
+
+        public bool HasKey(string key)
+        {
+            return Directory.Exists(KeyFolder(key));
+        }
+
+        public void DeleteKey(string key)
+        {
+            Directory.Delete(KeyFolder(key), true);
+        }
+
+        public string Value(string key, string name)
+        {
+            XElement value = ValueElement(key, name);
+            return value == null ? null : value.Value;
+        }
+
+        // Sets the value of an existing key, or takes it away where newValue is null.
+        public void SetValue(string key, string name, string newValue)
+        {
+            string valuesFile = Path.Combine(KeyFolder(key), "values.xml");
+            XDocument values = XDocument.Load(valuesFile);
+            XElement value = values.Root.Elements("value").Single(v => (string)v.Attribute("name") == name);
+            if (newValue == null)
+                value.Remove();
+            else
+                value.Value = newValue;
+            values.Save(valuesFile);
+        }
+
+        // Every file of the machine with its text, the logs left out.
+        public Dictionary<string, string> Snapshot()
+        {
+            return Directory.GetFiles(Folder, "*", SearchOption.AllDirectories)
+                .Where(path => !Path.GetFileName(path).StartsWith("IssuesFixerLog_"))
+                .ToDictionary(path => path, path => File.ReadAllText(path));
+        }
+
+        private XElement ValueElement(string key, string name)
+        {
+            string valuesFile = Path.Combine(KeyFolder(key), "values.xml");
+            if (!File.Exists(valuesFile))
+                return null;
+            return XDocument.Load(valuesFile).Root.Elements("value").SingleOrDefault(v => (string)v.Attribute("name") == name);
+        }
+
+        // Mono keeps each key in a folder of its hive, in lower case.
+        private string KeyFolder(string key)
+        {
+            string[] path = key.Split('\\');
+            return Path.Combine(Folder, "registry", path[0], string.Join("/", path.Skip(1)).ToLowerInvariant());
+        }
+
+        private string Bash(string script)
+        {
+            var start = new ProcessStartInfo("bash")
+            {
+                Arguments = string.Format("-c '{0}' bash \"{1}\" \"{2}\"", script, Stubs, Folder),
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            start.EnvironmentVariables["SMARTOOLX_EXE"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SmartoolXIssuesFixer.exe");
+            using (Process bash = Process.Start(start))
+            {
+                var error = bash.StandardError.ReadToEndAsync();
+                string output = bash.StandardOutput.ReadToEnd();
+                bash.WaitForExit();
+                if (bash.ExitCode != 0)
+                    throw new InvalidOperationException(script + " failed: " + error.Result + output);
+                return output;
+            }
+        }
+
+        private static string RepositoryRoot()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "SmartoolX.sln")))
+                folder = Path.GetDirectoryName(folder.TrimEnd('/'));
+            return folder;
+        }
+    }
+}
