@@ -55,21 +55,22 @@ namespace SmartoolXIssuesFixer.Tests
 
         public string Value(string key, string name)
         {
-            XElement value = ValueElement(key, name);
+            if (!File.Exists(ValuesFile(key)))
+                return null;
+            XElement value = Named(XDocument.Load(ValuesFile(key)), name).SingleOrDefault();
             return value == null ? null : value.Value;
         }
 
         // Sets the value of an existing key, or takes it away where newValue is null.
         public void SetValue(string key, string name, string newValue)
         {
-            string valuesFile = Path.Combine(KeyFolder(key), "values.xml");
-            XDocument values = XDocument.Load(valuesFile);
-            XElement value = values.Root.Elements("value").Single(v => (string)v.Attribute("name") == name);
+            XDocument values = XDocument.Load(ValuesFile(key));
+            XElement value = Named(values, name).Single();
             if (newValue == null)
                 value.Remove();
             else
                 value.Value = newValue;
-            values.Save(valuesFile);
+            values.Save(ValuesFile(key));
         }
 
         // Every file of the machine with its text, the logs left out.
@@ -80,12 +81,14 @@ namespace SmartoolXIssuesFixer.Tests
                 .ToDictionary(path => path, path => File.ReadAllText(path));
         }
 
-        private XElement ValueElement(string key, string name)
+        private static IEnumerable<XElement> Named(XDocument values, string name)
         {
-            string valuesFile = Path.Combine(KeyFolder(key), "values.xml");
-            if (!File.Exists(valuesFile))
-                return null;
-            return XDocument.Load(valuesFile).Root.Elements("value").SingleOrDefault(v => (string)v.Attribute("name") == name);
+            return values.Root.Elements("value").Where(value => (string)value.Attribute("name") == name);
+        }
+
+        private string ValuesFile(string key)
+        {
+            return Path.Combine(KeyFolder(key), "values.xml");
         }
 
         // Mono keeps each key in a folder of its hive, in lower case.
