@@ -28,9 +28,13 @@ namespace SmartoolXIssuesFixer.Tests
             return Bash("\"$1\"/smartoolx.sh \"$2\"");
         }
 
+        // The ordinary user may not reach the checkout, so it starts copies of the start script, the host's
+        // stand-ins and the exe, laid out as in the checkout in a temporary folder beside the machine's.
         public string StartAsUnprivilegedUser()
         {
-            return Bash("chmod a+w \"$2\" && setpriv --reuid=nobody --regid=nogroup --clear-groups \"$1\"/smartoolx.sh \"$2\"");
+            return Bash("host=\"$2.host\" && mkdir -p \"$host/bin\" && cp \"$1\"/smartoolx.sh \"$SMARTOOLX_EXE\"* \"$host\" && " +
+                "cp -r \"$1\"/bin/lib \"$1\"/bin/windir \"$host/bin\" && chmod -R a+rX \"$host\" \"$2\" && chmod a+w \"$2\" && " +
+                "SMARTOOLX_EXE=\"$host\"/SmartoolXIssuesFixer.exe setpriv --reuid=nobody --regid=nogroup --clear-groups \"$host\"/smartoolx.sh \"$2\"");
         }
 
         public string Log
