@@ -39,7 +39,7 @@ namespace FenteTia {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void GetPathName(
             [In()] short Count,
-            [Out()] [MarshalAs(UnmanagedType.LPStr)] string Path);
+            [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void GetDictInfo(
@@ -64,7 +64,7 @@ namespace FenteTia {
             [In()] tagDICTEDITMODE Mode,
             [In()] int StartIndex,
             [In()] short Count,
-            [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] out sbyte[] rKeys);
+            [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] out sbyte[] rKeys);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         short GetDICTENTRY2Range(
@@ -89,7 +89,7 @@ namespace FenteTia {
         [return: MarshalAs(UnmanagedType.Interface)]
         SoldevioEntry CreateEntry(
             [In()] [MarshalAs(UnmanagedType.LPStr)] string pKey,
-            [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=30)] byte[] pAttrib,
+            [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib,
             [In()] int Visible);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -137,9 +137,9 @@ namespace FenteTia {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void GetCodes(
-            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] KeyCodes,
-            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] AttribCodes,
-            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] TrdCodes);
+            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes,
+            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes,
+            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
         
         [DispId(1610678296)]
         byte Localize {
@@ -220,7 +220,7 @@ namespace FenteTia {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void DeleteEntries(
             [In()] int Count,
-            [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] ref sbyte[] rKeys,
+            [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys,
             [Out()] [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -379,13 +379,13 @@ namespace FenteTia {
         void ReadDICTENTRYGeneral(
             [In()] [MarshalAs(UnmanagedType.LPStr)] string pKey,
             [In()] int KeySize,
-            [Out()] [MarshalAs(UnmanagedType.LPStr)] string Key,
+            [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Key,
             [In()] int PriznSize,
             out sbyte Prizn,
             [In()] int ProznSize,
             out short Prozn,
             [In()] int TrdSize,
-            [Out()] [MarshalAs(UnmanagedType.LPStr)] string Trd,
+            [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Trd,
             [In()] int LexemaPropsSize,
             out sbyte LexemaProps,
             [In()] int TermPropsSize,
@@ -433,7 +433,7 @@ namespace FenteTia {
         void GetDictInfoPropName(
             [In()] int lIndex,
             [In()] int lSize,
-            [Out()] [MarshalAs(UnmanagedType.LPStr)] string pName);
+            [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder pName);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void RemoveDictInfoProp(
@@ -459,7 +459,7 @@ namespace FenteTia {
         void DeleteEntries2(
             [In()] int bEnableQuickWrite,
             [In()] int Count,
-            [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] ref sbyte[] rKeys,
+            [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys,
             [Out()] [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -473,9 +473,9 @@ namespace FenteTia {
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void CreateCryptoChars(
-            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] KeyCodes,
-            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] AttribCodes,
-            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] TrdCodes);
+            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes,
+            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes,
+            [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)]

@@ -28,7 +28,7 @@ namespace FenteTia
         int BagCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void GetPathName([In] short Count, [Out][MarshalAs(UnmanagedType.LPStr)] string Path);
+        void GetPathName([In] short Count, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void GetDictInfo(out tagDICTINFO pInfo);
@@ -43,7 +43,7 @@ namespace FenteTia
         void InitAlphaList([In] tagDICTEDITMODE Mode, [In][MarshalAs(UnmanagedType.IUnknown)] object pCallback, [In] int Flags);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        short GetKeyRange([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst = 128, SizeParamIndex = 0)] out sbyte[] rKeys);
+        short GetKeyRange([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst = 128)] out sbyte[] rKeys);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         short GetDICTENTRY2Range([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
@@ -57,7 +57,7 @@ namespace FenteTia
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SoldevioEntry CreateEntry([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 30, SizeParamIndex = 0)] byte[] pAttrib, [In] int Visible);
+        SoldevioEntry CreateEntry([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 30)] byte[] pAttrib, [In] int Visible);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -87,7 +87,7 @@ namespace FenteTia
         void ReadDICTENTRY2([In][MarshalAs(UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void GetCodes([Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15, SizeParamIndex = 0)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15, SizeParamIndex = 0)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15, SizeParamIndex = 0)] byte[] TrdCodes);
+        void GetCodes([Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] TrdCodes);
 
         [DispId(1610678296)]
         byte Localize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
@@ -125,7 +125,7 @@ namespace FenteTia
         void WriteMultiDICTENTRY2([In] short EntryCount, [In] ref tagDICTENTRY2 rDictEntries, [In] ref int rVisible, [In] short AlphaCount, [In] ref tagALPHALISTITEM rItems, [In] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] out int rResults);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void DeleteEntries([In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 128, SizeParamIndex = 0)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        void DeleteEntries([In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void FindEntriesEx([In][MarshalAs(UnmanagedType.LPStr)] string pHead, [In][MarshalAs(UnmanagedType.LPStr)] string pTail, [In] int IgnoreCase, [In] int MatchPhrase, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [In][Out] ref byte ModRes, [In][Out] ref tagREADEXTPARAM ExtParam, [In][Out] ref short ObLen, [In] short MinObLen, [In][Out] ref short pDlo);
@@ -193,7 +193,7 @@ namespace FenteTia
         uint Sign98 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void ReadDICTENTRYGeneral([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In] int KeySize, [Out][MarshalAs(UnmanagedType.LPStr)] string Key, [In] int PriznSize, out sbyte Prizn, [In] int ProznSize, out short Prozn, [In] int TrdSize, [Out][MarshalAs(UnmanagedType.LPStr)] string Trd, [In] int LexemaPropsSize, out sbyte LexemaProps, [In] int TermPropsSize, out sbyte TermProps, out int pVisible);
+        void ReadDICTENTRYGeneral([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In] int KeySize, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Key, [In] int PriznSize, out sbyte Prizn, [In] int ProznSize, out short Prozn, [In] int TrdSize, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Trd, [In] int LexemaPropsSize, out sbyte LexemaProps, [In] int TermPropsSize, out sbyte TermProps, out int pVisible);
 
         [DispId(1610940416)]
         uint ExpiresDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
@@ -214,7 +214,7 @@ namespace FenteTia
         int GetDictInfoPropCount();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void GetDictInfoPropName([In] int lIndex, [In] int lSize, [Out][MarshalAs(UnmanagedType.LPStr)] string pName);
+        void GetDictInfoPropName([In] int lIndex, [In] int lSize, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder pName);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void RemoveDictInfoProp([In][MarshalAs(UnmanagedType.LPStr)] string pName);
@@ -226,7 +226,7 @@ namespace FenteTia
         void DeleteAllBags();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void DeleteEntries2([In] int bEnableQuickWrite, [In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 128, SizeParamIndex = 0)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        void DeleteEntries2([In] int bEnableQuickWrite, [In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void ConvertBinStructure([In] ushort newVal, [In][MarshalAs(UnmanagedType.Interface)] ISoldevioProgress pProgress);
@@ -235,7 +235,7 @@ namespace FenteTia
         void CopyTo([In][MarshalAs(UnmanagedType.LPStr)] string lpFile);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void CreateCryptoChars([Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15, SizeParamIndex = 0)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15, SizeParamIndex = 0)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15, SizeParamIndex = 0)] byte[] TrdCodes);
+        void CreateCryptoChars([Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] TrdCodes);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IUnknown)]

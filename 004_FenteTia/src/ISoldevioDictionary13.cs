@@ -25,7 +25,7 @@ namespace FenteTia {
         int BagCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetPathName([In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPStr)] [Out()] string Path);
+        void GetPathName([In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPStr)] [Out()] System.Text.StringBuilder Path);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetDictInfo(out tagDICTINFO pInfo);
@@ -190,7 +190,7 @@ namespace FenteTia {
         uint Sign98 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [MarshalAs(UnmanagedType.LPStr)] [Out()] string Key, [In()] int PriznSize, out sbyte Prizn, [In()] int ProznSize, out short Prozn, [In()] int TrdSize, [MarshalAs(UnmanagedType.LPStr)] [Out()] string Trd, [In()] int LexemaPropsSize, out sbyte LexemaProps, [In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
+        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [MarshalAs(UnmanagedType.LPStr)] [Out()] System.Text.StringBuilder Key, [In()] int PriznSize, out sbyte Prizn, [In()] int ProznSize, out short Prozn, [In()] int TrdSize, [MarshalAs(UnmanagedType.LPStr)] [Out()] System.Text.StringBuilder Trd, [In()] int LexemaPropsSize, out sbyte LexemaProps, [In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
         
         [DispId(1610940416)]
         uint ExpiresDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In()] set; }
@@ -211,7 +211,7 @@ namespace FenteTia {
         int GetDictInfoPropCount();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetDictInfoPropName([In()] int lIndex, [In()] int lSize, [MarshalAs(UnmanagedType.LPStr)] [Out()] string pName);
+        void GetDictInfoPropName([In()] int lIndex, [In()] int lSize, [MarshalAs(UnmanagedType.LPStr)] [Out()] System.Text.StringBuilder pName);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void RemoveDictInfoProp([In()] [MarshalAs(UnmanagedType.LPStr)] string pName);
@@ -242,7 +242,7 @@ namespace FenteTia {
         void FindEntriesWithPriority2([In()] [MarshalAs(UnmanagedType.LPStr)] string lpszKey, [In()] uint dwFlags, [In()] [MarshalAs(UnmanagedType.I2)] short nWordsAllocCount, [In()] [MarshalAs(UnmanagedType.I2)] short nAllocCount, out short pRealCount, out short pWordsRealCount, out tagPRIORITYINFO2 pPriorityInfo, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppRoot, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppTail, out tagREADEXTPARAM pWordInfo);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetPathName2([In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPWStr)] [Out()] string Path);
+        void GetPathName2([In()] [MarshalAs(UnmanagedType.I2)] short Count, [MarshalAs(UnmanagedType.LPWStr)] [Out()] System.Text.StringBuilder Path);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetDictInfo2([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioDictInfo pInfo);

@@ -39,7 +39,7 @@ namespace FenteTia
 		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetPathName([In] short Count, [Out][MarshalAs(UnmanagedType.LPStr)] string Path);
+		void GetPathName([In] short Count, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void GetDictInfo(out tagDICTINFO pInfo);
@@ -54,7 +54,7 @@ namespace FenteTia
 		void InitAlphaList([In] tagDICTEDITMODE Mode, [In][MarshalAs(UnmanagedType.IUnknown)] object pCallback, [In] int Flags);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short GetKeyRange([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 128)] out sbyte[] rKeys);
+		short GetKeyRange([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst = 128)] out sbyte[] rKeys);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		short GetDICTENTRY2Range([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
@@ -68,7 +68,7 @@ namespace FenteTia
 
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		SoldevioEntry CreateEntry([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 30)] byte[] pAttrib, [In] int Visible);
+		SoldevioEntry CreateEntry([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 30)] byte[] pAttrib, [In] int Visible);
 
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -98,7 +98,7 @@ namespace FenteTia
 		void ReadDICTENTRY2([In][MarshalAs(UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetCodes([Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] TrdCodes);
+		void GetCodes([Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] TrdCodes);
 
 		[DispId(1610678296)]
 		byte Localize
@@ -162,7 +162,7 @@ namespace FenteTia
 		void WriteMultiDICTENTRY2([In] short EntryCount, [In] ref tagDICTENTRY2 rDictEntries, [In] ref int rVisible, [In] short AlphaCount, [In] ref tagALPHALISTITEM rItems, [In] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] out int rResults);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void DeleteEntries([In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+		void DeleteEntries([In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FindEntriesEx([In][MarshalAs(UnmanagedType.LPStr)] string pHead, [In][MarshalAs(UnmanagedType.LPStr)] string pTail, [In] int IgnoreCase, [In] int MatchPhrase, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [In][Out] ref byte ModRes, [In][Out] ref tagREADEXTPARAM ExtParam, [In][Out] ref short ObLen, [In] short MinObLen, [In][Out] ref short pDlo);
@@ -281,7 +281,7 @@ namespace FenteTia
 
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void ReadDICTENTRYGeneral([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In] int KeySize, [Out][MarshalAs(UnmanagedType.LPStr)] string Key, [In] int PriznSize, out sbyte Prizn, [In] int ProznSize, out short Prozn, [In] int TrdSize, [Out][MarshalAs(UnmanagedType.LPStr)] string Trd, [In] int LexemaPropsSize, out sbyte LexemaProps, [In] int TermPropsSize, out sbyte TermProps, out int pVisible);
+		void ReadDICTENTRYGeneral([In][MarshalAs(UnmanagedType.LPStr)] string pKey, [In] int KeySize, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Key, [In] int PriznSize, out sbyte Prizn, [In] int ProznSize, out short Prozn, [In] int TrdSize, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Trd, [In] int LexemaPropsSize, out sbyte LexemaProps, [In] int TermPropsSize, out sbyte TermProps, out int pVisible);
 
 		[DispId(1610940416)]
 		uint ExpiresDate
@@ -316,7 +316,7 @@ namespace FenteTia
 		int GetDictInfoPropCount();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetDictInfoPropName([In] int lIndex, [In] int lSize, [Out][MarshalAs(UnmanagedType.LPStr)] string pName);
+		void GetDictInfoPropName([In] int lIndex, [In] int lSize, [Out][MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder pName);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RemoveDictInfoProp([In][MarshalAs(UnmanagedType.LPStr)] string pName);
@@ -328,7 +328,7 @@ namespace FenteTia
 		void DeleteAllBags();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void DeleteEntries2([In] int bEnableQuickWrite, [In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+		void DeleteEntries2([In] int bEnableQuickWrite, [In] int Count, [In][MarshalAs(UnmanagedType.LPArray, SizeConst = 128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ConvertBinStructure([In] ushort newVal, [In][MarshalAs(UnmanagedType.Interface)] ISoldevioProgress pProgress);
@@ -337,7 +337,7 @@ namespace FenteTia
 		void CopyTo([In][MarshalAs(UnmanagedType.LPStr)] string lpFile);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void CreateCryptoChars([Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] TrdCodes);
+		void CreateCryptoChars([Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] KeyCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] AttribCodes, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] TrdCodes);
 
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -347,7 +347,7 @@ namespace FenteTia
 		void FindEntriesWithPriority2([In][MarshalAs(UnmanagedType.LPStr)] string lpszKey, [In] uint dwFlags, [In] short nWordsAllocCount, [In] short nAllocCount, out short pRealCount, out short pWordsRealCount, out tagPRIORITYINFO2 pPriorityInfo, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppRoot, [MarshalAs(UnmanagedType.Interface)] out ISoldevioEntry2 ppTail, out tagREADEXTPARAM pWordInfo);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetPathName2([In] short Count, [Out][MarshalAs(UnmanagedType.LPWStr)] string Path);
+		void GetPathName2([In] short Count, [Out][MarshalAs(UnmanagedType.LPWStr)] System.Text.StringBuilder Path);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void GetDictInfo2([In][MarshalAs(UnmanagedType.Interface)] SoldevioDictInfo pInfo);

@@ -10,7 +10,7 @@ namespace FenteTia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         int get_EntryCount([In] tagDICTEDITMODE Mode);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetPathName([In] short Count, [Out, MarshalAs(UnmanagedType.LPStr)] string Path);
+        void GetPathName([In] short Count, [Out, MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetDictInfo(out tagDICTINFO pInfo);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -20,7 +20,7 @@ namespace FenteTia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void InitAlphaList([In] tagDICTEDITMODE Mode, [In, MarshalAs(UnmanagedType.IUnknown)] object pCallback, [In] int Flags);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short GetKeyRange([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=0x80), Out] out sbyte[] rKeys);
+        short GetKeyRange([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst=0x80), Out] out sbyte[] rKeys);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short GetDICTENTRY2Range([In] tagDICTEDITMODE Mode, [In] int StartIndex, [In] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -30,7 +30,7 @@ namespace FenteTia
         ISoldevioLexema CreateLexema();
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        SoldevioEntry CreateEntry([In, MarshalAs(UnmanagedType.LPStr)] string pKey, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=30)] byte[] pAttrib, [In] int Visible);
+        SoldevioEntry CreateEntry([In, MarshalAs(UnmanagedType.LPStr)] string pKey, [In, MarshalAs(UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib, [In] int Visible);
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         ISoldevioTree ReadTree([In, MarshalAs(UnmanagedType.LPStr)] string pRootKey);
@@ -51,7 +51,7 @@ namespace FenteTia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ReadDICTENTRY2([In, MarshalAs(UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GetCodes([Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] KeyCodes, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] AttribCodes, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] TrdCodes);
+        void GetCodes([Out, MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes, [Out, MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes, [Out, MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetDirID([In, MarshalAs(UnmanagedType.Interface)] SoldevioDictionary pDict);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -68,7 +68,7 @@ namespace FenteTia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void WriteMultiDICTENTRY2([In] short EntryCount, [In] ref tagDICTENTRY2 rDictEntries, [In] ref int rVisible, [In] short AlphaCount, [In] ref tagALPHALISTITEM rItems, [In] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error), Out] out int rResults);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void DeleteEntries([In] int Count, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=0x80)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error), Out] out int rResults);
+        void DeleteEntries([In] int Count, [In, MarshalAs(UnmanagedType.LPArray, SizeConst=0x80)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error), Out] out int rResults);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FindEntriesEx([In, MarshalAs(UnmanagedType.LPStr)] string pHead, [In, MarshalAs(UnmanagedType.LPStr)] string pTail, [In] int IgnoreCase, [In] int MatchPhrase, [MarshalAs(UnmanagedType.Interface), Out] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface), Out] out SoldevioEntry ppTailVal, [In, Out] ref byte ModRes, [In, Out] ref tagREADEXTPARAM ExtParam, [In, Out] ref short ObLen, [In] short MinObLen, [In, Out] ref short pDlo);
     }

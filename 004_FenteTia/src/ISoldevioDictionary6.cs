@@ -35,7 +35,7 @@ namespace FenteTia {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetPathName([System.Runtime.InteropServices.In()] short Count, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string Path);
+        void GetPathName([System.Runtime.InteropServices.In()] short Count, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] System.Text.StringBuilder Path);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetDictInfo(out tagDICTINFO pInfo);
@@ -50,7 +50,7 @@ namespace FenteTia {
         void InitAlphaList([System.Runtime.InteropServices.In()] tagDICTEDITMODE Mode, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pCallback, [System.Runtime.InteropServices.In()] int Flags);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        short GetKeyRange([System.Runtime.InteropServices.In()] tagDICTEDITMODE Mode, [System.Runtime.InteropServices.In()] int StartIndex, [System.Runtime.InteropServices.In()] short Count, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] out sbyte[] rKeys);
+        short GetKeyRange([System.Runtime.InteropServices.In()] tagDICTEDITMODE Mode, [System.Runtime.InteropServices.In()] int StartIndex, [System.Runtime.InteropServices.In()] short Count, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=128)] out sbyte[] rKeys);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetDICTENTRY2Range([System.Runtime.InteropServices.In()] tagDICTEDITMODE Mode, [System.Runtime.InteropServices.In()] int StartIndex, [System.Runtime.InteropServices.In()] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
@@ -64,7 +64,7 @@ namespace FenteTia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        SoldevioEntry CreateEntry([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pKey, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=30)] byte[] pAttrib, [System.Runtime.InteropServices.In()] int Visible);
+        SoldevioEntry CreateEntry([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pKey, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib, [System.Runtime.InteropServices.In()] int Visible);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -94,7 +94,7 @@ namespace FenteTia {
         void ReadDICTENTRY2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetCodes([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] KeyCodes, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] AttribCodes, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] TrdCodes);
+        void GetCodes([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610678296)]
         byte Localize {
@@ -154,7 +154,7 @@ namespace FenteTia {
         void WriteMultiDICTENTRY2([System.Runtime.InteropServices.In()] short EntryCount, [System.Runtime.InteropServices.In()] ref tagDICTENTRY2 rDictEntries, [System.Runtime.InteropServices.In()] ref int rVisible, [System.Runtime.InteropServices.In()] short AlphaCount, [System.Runtime.InteropServices.In()] ref tagALPHALISTITEM rItems, [System.Runtime.InteropServices.In()] ref short rAlphaCounts, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Error)] out int rResults);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DeleteEntries([System.Runtime.InteropServices.In()] int Count, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] ref sbyte[] rKeys, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Error)] out int rResults);
+        void DeleteEntries([System.Runtime.InteropServices.In()] int Count, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Error)] out int rResults);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FindEntriesEx([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pHead, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pTail, [System.Runtime.InteropServices.In()] int IgnoreCase, [System.Runtime.InteropServices.In()] int MatchPhrase, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref byte ModRes, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref tagREADEXTPARAM ExtParam, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short ObLen, [System.Runtime.InteropServices.In()] short MinObLen, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short pDlo);
@@ -189,7 +189,7 @@ namespace FenteTia {
         void DeleteBag([System.Runtime.InteropServices.In()] int Index);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ReadDICTENTRYGeneral([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pKey, [System.Runtime.InteropServices.In()] int KeySize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string Key, [System.Runtime.InteropServices.In()] int PriznSize, out sbyte Prizn, [System.Runtime.InteropServices.In()] int ProznSize, out short Prozn, [System.Runtime.InteropServices.In()] int TrdSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string Trd, [System.Runtime.InteropServices.In()] int LexemaPropsSize, out sbyte LexemaProps, [System.Runtime.InteropServices.In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
+        void ReadDICTENTRYGeneral([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pKey, [System.Runtime.InteropServices.In()] int KeySize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] System.Text.StringBuilder Key, [System.Runtime.InteropServices.In()] int PriznSize, out sbyte Prizn, [System.Runtime.InteropServices.In()] int ProznSize, out short Prozn, [System.Runtime.InteropServices.In()] int TrdSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] System.Text.StringBuilder Trd, [System.Runtime.InteropServices.In()] int LexemaPropsSize, out sbyte LexemaProps, [System.Runtime.InteropServices.In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetDictInfoProp([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpName, [System.Runtime.InteropServices.In()] int lPropSize, out sbyte pProp);
@@ -204,7 +204,7 @@ namespace FenteTia {
         int GetDictInfoPropCount();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetDictInfoPropName([System.Runtime.InteropServices.In()] int lIndex, [System.Runtime.InteropServices.In()] int lSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pName);
+        void GetDictInfoPropName([System.Runtime.InteropServices.In()] int lIndex, [System.Runtime.InteropServices.In()] int lSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] System.Text.StringBuilder pName);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveDictInfoProp([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pName);

@@ -35,7 +35,7 @@ namespace FenteTia {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetPathName([InAttribute()] short Count, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] string Path);
+        void GetPathName([InAttribute()] short Count, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetDictInfo(out tagDICTINFO pInfo);
@@ -50,7 +50,7 @@ namespace FenteTia {
         void InitAlphaList([InAttribute()] tagDICTEDITMODE Mode, [InAttribute()] [MarshalAs(UnmanagedType.IUnknown)] System.Object pCallback, [InAttribute()] int Flags);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        short GetKeyRange([InAttribute()] tagDICTEDITMODE Mode, [InAttribute()] int StartIndex, [InAttribute()] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst=128, SizeParamIndex=0)] out sbyte[] rKeys);
+        short GetKeyRange([InAttribute()] tagDICTEDITMODE Mode, [InAttribute()] int StartIndex, [InAttribute()] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] out sbyte[] rKeys);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetDICTENTRY2Range([InAttribute()] tagDICTEDITMODE Mode, [InAttribute()] int StartIndex, [InAttribute()] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
@@ -64,7 +64,7 @@ namespace FenteTia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SoldevioEntry CreateEntry([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [InAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=30, SizeParamIndex=0)] byte[] pAttrib, [InAttribute()] int Visible);
+        SoldevioEntry CreateEntry([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [InAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib, [InAttribute()] int Visible);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -94,7 +94,7 @@ namespace FenteTia {
         void ReadDICTENTRY2([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetCodes([OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15, SizeParamIndex=0)] byte[] KeyCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15, SizeParamIndex=0)] byte[] AttribCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15, SizeParamIndex=0)] byte[] TrdCodes);
+        void GetCodes([OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
         
         [DispIdAttribute(1610678296)]
         byte Localize {
@@ -154,7 +154,7 @@ namespace FenteTia {
         void WriteMultiDICTENTRY2([InAttribute()] short EntryCount, [InAttribute()] ref tagDICTENTRY2 rDictEntries, [InAttribute()] ref int rVisible, [InAttribute()] short AlphaCount, [InAttribute()] ref tagALPHALISTITEM rItems, [InAttribute()] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DeleteEntries([InAttribute()] int Count, [InAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128, SizeParamIndex=0)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        void DeleteEntries([InAttribute()] int Count, [InAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FindEntriesEx([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pHead, [InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pTail, [InAttribute()] int IgnoreCase, [InAttribute()] int MatchPhrase, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [InAttribute()] [OutAttribute()] ref byte ModRes, [InAttribute()] [OutAttribute()] ref tagREADEXTPARAM ExtParam, [InAttribute()] [OutAttribute()] ref short ObLen, [InAttribute()] short MinObLen, [InAttribute()] [OutAttribute()] ref short pDlo);
@@ -261,7 +261,7 @@ namespace FenteTia {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ReadDICTENTRYGeneral([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [InAttribute()] int KeySize, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] string Key, [InAttribute()] int PriznSize, out sbyte Prizn, [InAttribute()] int ProznSize, out short Prozn, [InAttribute()] int TrdSize, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] string Trd, [InAttribute()] int LexemaPropsSize, out sbyte LexemaProps, [InAttribute()] int TermPropsSize, out sbyte TermProps, out int pVisible);
+        void ReadDICTENTRYGeneral([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [InAttribute()] int KeySize, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Key, [InAttribute()] int PriznSize, out sbyte Prizn, [InAttribute()] int ProznSize, out short Prozn, [InAttribute()] int TrdSize, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Trd, [InAttribute()] int LexemaPropsSize, out sbyte LexemaProps, [InAttribute()] int TermPropsSize, out sbyte TermProps, out int pVisible);
         
         [DispIdAttribute(1610940416)]
         uint ExpiresDate {
@@ -294,7 +294,7 @@ namespace FenteTia {
         int GetDictInfoPropCount();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetDictInfoPropName([InAttribute()] int lIndex, [InAttribute()] int lSize, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pName);
+        void GetDictInfoPropName([InAttribute()] int lIndex, [InAttribute()] int lSize, [OutAttribute()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder pName);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveDictInfoProp([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string pName);
@@ -306,7 +306,7 @@ namespace FenteTia {
         void DeleteAllBags();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DeleteEntries2([InAttribute()] int bEnableQuickWrite, [InAttribute()] int Count, [InAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128, SizeParamIndex=0)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        void DeleteEntries2([InAttribute()] int bEnableQuickWrite, [InAttribute()] int Count, [InAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ConvertBinStructure([InAttribute()] ushort newVal, [InAttribute()] [MarshalAs(UnmanagedType.Interface)] ISoldevioProgress pProgress);
@@ -315,6 +315,6 @@ namespace FenteTia {
         void CopyTo([InAttribute()] [MarshalAs(UnmanagedType.LPStr)] string lpFile);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void CreateCryptoChars([OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15, SizeParamIndex=0)] byte[] KeyCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15, SizeParamIndex=0)] byte[] AttribCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15, SizeParamIndex=0)] byte[] TrdCodes);
+        void CreateCryptoChars([OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes, [OutAttribute()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
     }
 }

@@ -15,7 +15,7 @@ namespace FenteTia
         int get_EntryCount([In()] tagDICTEDITMODE Mode);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetPathName([In()] short Count, [Out()] [MarshalAs(UnmanagedType.LPStr)] string Path);
+        void GetPathName([In()] short Count, [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetDictInfo(out tagDICTINFO pInfo);
@@ -30,7 +30,7 @@ namespace FenteTia
         void InitAlphaList([In()] tagDICTEDITMODE Mode, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pCallback, [In()] int Flags);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        short GetKeyRange([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] short Count, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] out sbyte[] rKeys);
+        short GetKeyRange([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] out sbyte[] rKeys);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         short GetDICTENTRY2Range([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] short Count, out tagDICTENTRY2 rDictEnties, out int rVisible);
@@ -44,7 +44,7 @@ namespace FenteTia
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SoldevioEntry CreateEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=30)] byte[] pAttrib, [In()] int Visible);
+        SoldevioEntry CreateEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib, [In()] int Visible);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -74,7 +74,7 @@ namespace FenteTia
         void ReadDICTENTRY2([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, out tagDICTENTRY2 pVal, out int pVisible);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetCodes([Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] KeyCodes, [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] AttribCodes, [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] byte[] TrdCodes);
+        void GetCodes([Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] KeyCodes, [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] AttribCodes, [Out()] [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] byte[] TrdCodes);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetDirID([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioDictionary pDict);
@@ -100,7 +100,7 @@ namespace FenteTia
         void WriteMultiDICTENTRY2([In()] short EntryCount, [In()] ref tagDICTENTRY2 rDictEntries, [In()] ref int rVisible, [In()] short AlphaCount, [In()] ref tagALPHALISTITEM rItems, [In()] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteEntries([In()] int Count, [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
+        void DeleteEntries([In()] int Count, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] out int rResults);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FindEntriesEx([In()] [MarshalAs(UnmanagedType.LPStr)] string pHead, [In()] [MarshalAs(UnmanagedType.LPStr)] string pTail, [In()] int IgnoreCase, [In()] int MatchPhrase, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [In()] [Out()] ref byte ModRes, [In()] [Out()] ref tagREADEXTPARAM ExtParam, [In()] [Out()] ref short ObLen, [In()] short MinObLen, [In()] [Out()] ref short pDlo);
@@ -135,6 +135,6 @@ namespace FenteTia
         void DeleteBag([In()] int Index);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [Out()] [MarshalAs(UnmanagedType.LPStr)] string Key, [In()] int PriznSize, out sbyte Prizn, [In()] int ProznSize, out short Prozn, [In()] int TrdSize, [Out()] [MarshalAs(UnmanagedType.LPStr)] string Trd, [In()] int LexemaPropsSize, out sbyte LexemaProps, [In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
+        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Key, [In()] int PriznSize, out sbyte Prizn, [In()] int ProznSize, out short Prozn, [In()] int TrdSize, [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Trd, [In()] int LexemaPropsSize, out sbyte LexemaProps, [In()] int TermPropsSize, out sbyte TermProps, out int pVisible);
     }
 }

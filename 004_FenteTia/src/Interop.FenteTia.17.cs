@@ -22,9 +22,9 @@ namespace FenteTia
             [In] ref tagDICTINFO pInfo,
             [In] tagDICTTYPE Type,
             [In] int lDirID,
-            [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] cchKey,
-            [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] cchPrizn,
-            [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] cchTrd,
+            [In] [MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] cchKey,
+            [In] [MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] cchPrizn,
+            [In] [MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] cchTrd,
             [In] uint dwLicNumber,
             [In] byte byLocalize);
 
@@ -61,9 +61,9 @@ namespace FenteTia
             [In] ref tagDICTINFO pInfo,
             [In] tagDICTTYPE Type,
             [In] int lDirID,
-            [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] cchKey,
-            [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] cchPrizn,
-            [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 15)] byte[] cchTrd,
+            [In] [MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] cchKey,
+            [In] [MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] cchPrizn,
+            [In] [MarshalAs(UnmanagedType.LPArray, SizeConst = 15)] byte[] cchTrd,
             [In] uint dwLicNumber,
             [In] byte byLocalize);
 

@@ -15,7 +15,7 @@ namespace FenteTia {
         [SpecialName()]
         int get_EntryCount([In()] tagDICTEDITMODE Mode);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetPathName([In()] short Count, [Out()] [MarshalAs(UnmanagedType.LPStr)] string Path);
+        void GetPathName([In()] short Count, [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Path);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetDictInfo([Out()] out tagDICTINFO pInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -25,7 +25,7 @@ namespace FenteTia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void InitAlphaList([In()] tagDICTEDITMODE Mode, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pCallback, [In()] int Flags);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        short GetKeyRange([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] short Count, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] [Out()] out sbyte[] rKeys);
+        short GetKeyRange([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] short Count, [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] [Out()] out sbyte[] rKeys);
         [MethodImpl(MethodImplOptions.InternalCall)]
         short GetDICTENTRY2Range([In()] tagDICTEDITMODE Mode, [In()] int StartIndex, [In()] short Count, [Out()] out tagDICTENTRY2 rDictEnties, [Out()] out int rVisible);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -35,7 +35,7 @@ namespace FenteTia {
         ISoldevioLexema CreateLexema();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        SoldevioEntry CreateEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=30)] byte[] pAttrib, [In()] int Visible);
+        SoldevioEntry CreateEntry([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=30)] byte[] pAttrib, [In()] int Visible);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ISoldevioTree ReadTree([In()] [MarshalAs(UnmanagedType.LPStr)] string pRootKey);
@@ -56,7 +56,7 @@ namespace FenteTia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ReadDICTENTRY2([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [Out()] out tagDICTENTRY2 pVal, [Out()] out int pVisible);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetCodes([MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] [Out()] byte[] KeyCodes, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] [Out()] byte[] AttribCodes, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=15)] [Out()] byte[] TrdCodes);
+        void GetCodes([MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] KeyCodes, [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] AttribCodes, [MarshalAs(UnmanagedType.LPArray, SizeConst=15)] [Out()] byte[] TrdCodes);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetDirID([In()] [MarshalAs(UnmanagedType.Interface)] SoldevioDictionary pDict);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -74,7 +74,7 @@ namespace FenteTia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void WriteMultiDICTENTRY2([In()] short EntryCount, [In()] ref tagDICTENTRY2 rDictEntries, [In()] ref int rVisible, [In()] short AlphaCount, [In()] ref tagALPHALISTITEM rItems, [In()] ref short rAlphaCounts, [MarshalAs(UnmanagedType.Error)] [Out()] out int rResults);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteEntries([In()] int Count, [In()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] [Out()] out int rResults);
+        void DeleteEntries([In()] int Count, [In()] [MarshalAs(UnmanagedType.LPArray, SizeConst=128)] ref sbyte[] rKeys, [MarshalAs(UnmanagedType.Error)] [Out()] out int rResults);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FindEntriesEx([In()] [MarshalAs(UnmanagedType.LPStr)] string pHead, [In()] [MarshalAs(UnmanagedType.LPStr)] string pTail, [In()] int IgnoreCase, [In()] int MatchPhrase, [Out()] [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppHeadVal, [Out()] [MarshalAs(UnmanagedType.Interface)] out SoldevioEntry ppTailVal, [In()] [Out()] ref byte ModRes, [In()] [Out()] ref tagREADEXTPARAM ExtParam, [In()] [Out()] ref short ObLen, [In()] short MinObLen, [In()] [Out()] ref short pDlo);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -98,6 +98,6 @@ namespace FenteTia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DeleteBag([In()] int Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [Out()] [MarshalAs(UnmanagedType.LPStr)] string Key, [In()] int PriznSize, [Out()] out sbyte Prizn, [In()] int ProznSize, [Out()] out short Prozn, [In()] int TrdSize, [Out()] [MarshalAs(UnmanagedType.LPStr)] string Trd, [In()] int LexemaPropsSize, [Out()] out sbyte LexemaProps, [In()] int TermPropsSize, [Out()] out sbyte TermProps, [Out()] out int pVisible);
+        void ReadDICTENTRYGeneral([In()] [MarshalAs(UnmanagedType.LPStr)] string pKey, [In()] int KeySize, [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Key, [In()] int PriznSize, [Out()] out sbyte Prizn, [In()] int ProznSize, [Out()] out short Prozn, [In()] int TrdSize, [Out()] [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder Trd, [In()] int LexemaPropsSize, [Out()] out sbyte LexemaProps, [In()] int TermPropsSize, [Out()] out sbyte TermProps, [Out()] out int pVisible);
     }
 }
