@@ -70,6 +70,19 @@ namespace SmartoolXIssuesFixer.Tests
         }
 
         [Fact]
+        public void AnInteropBesideTheAddinsIsNotTakenForOne()
+        {
+            var machine = new StandInMachine();
+            System.IO.File.WriteAllText(machine.Folder + "/SOLDEVIO/OfficeXPTS/Microsoft.Office.Interop.Word.dll", "");
+
+            string output = machine.Start();
+
+            Assert.Contains("Check for SOLDEVIO PTS version...Ok\n", output);
+            string ptsWord = StandInMachine.UserOffice + @"\Word\Addins\SmartoolXPTS.Word";
+            Assert.Equal(machine.Folder + "/SOLDEVIO/OfficeXPTS/SmartoolXPTS.Word.dll.manifest", machine.Value(ptsWord, "Manifest"));
+        }
+
+        [Fact]
         public void MissingAddinKeysAreRegisteredForTheLoggedOnUser()
         {
             var machine = new StandInMachine();
@@ -88,6 +101,30 @@ namespace SmartoolXIssuesFixer.Tests
             Assert.Equal("SOLDEVIO for Microsoft Office (PTS)", machine.Value(ptsWord, "FriendlyName"));
             Assert.Equal(machine.Folder + "/SOLDEVIO/OfficeXPTS/SmartoolXPTS.Word.dll.manifest", machine.Value(ptsWord, "Manifest"));
             Assert.Contains("Built in Soldevio addin for MS Word is Success", machine.Log);
+        }
+
+        [Fact]
+        public void AddinKeysAreInTheInstalledLanguage()
+        {
+            var machine = new StandInMachine();
+            machine.SetValue(@"LocalMachine\SOFTWARE\Project MT\IXDATRA9", "IxdatraLangID", "1036");
+
+            machine.Start();
+
+            string word = StandInMachine.UserOffice + @"\Word\Addins\SmartoolX.Word";
+            Assert.Equal("Les fonctions de traduction dans Microsoft Word", machine.Value(word, "Description"));
+            Assert.Equal("SOLDEVIO pour Microsoft Office", machine.Value(word, "FriendlyName"));
+        }
+
+        [Fact]
+        public void ASessionWhoseDataCannotBeReadDoesNotHideTheOtherLoggedOnUsers()
+        {
+            // No user account has the first uid: that session has ended.
+            var machine = new StandInMachine { LogonSessions = "2000000000 0" };
+
+            machine.Start();
+
+            Assert.True(machine.HasKey(StandInMachine.UserOffice + @"\Word\Addins\SmartoolX.Word"));
         }
 
         [Fact]

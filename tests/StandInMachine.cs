@@ -18,6 +18,9 @@ namespace SmartoolXIssuesFixer.Tests
         private static readonly string Stubs = Path.Combine(RepositoryRoot(), "stubs");
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "machine-" + Guid.NewGuid().ToString("N"));
 
+        // The uids whose logon sessions the LSA stand-in reports; the calling user's when null.
+        public string LogonSessions;
+
         public StandInMachine()
         {
             Bash("\"$1\"/machine.sh \"$2\"");
@@ -112,6 +115,8 @@ namespace SmartoolXIssuesFixer.Tests
                 RedirectStandardError = true,
             };
             start.EnvironmentVariables["SMARTOOLX_EXE"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SmartoolXIssuesFixer.exe");
+            if (LogonSessions != null)
+                start.EnvironmentVariables["LSA_LOGON_SESSIONS"] = LogonSessions;
             using (Process bash = Process.Start(start))
             {
                 var error = bash.StandardError.ReadToEndAsync();

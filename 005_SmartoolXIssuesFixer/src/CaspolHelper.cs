@@ -46,7 +46,7 @@ namespace SmartoolXIssuesFixer
         /// <param name="CASPoliceItem">путь или урл, который будет последействован</param>
         private static bool SetCASPolicy(string CASPoliceItem)
         {
-            System.Diagnostics.Process casPolProcess = new System.Diagnostics.Process();
+            using System.Diagnostics.Process casPolProcess = new System.Diagnostics.Process();
 
             casPolProcess.EnableRaisingEvents = false;
             casPolProcess.StartInfo.UseShellExecute = false;
@@ -72,7 +72,7 @@ namespace SmartoolXIssuesFixer
         /// <param name="CASPoliceItem">путь или урл, который будет проверен</param>
         private static bool FindCASPlocicy(string CASPoliceItem)
         {
-            System.Diagnostics.Process casPolProcess = new System.Diagnostics.Process();
+            using System.Diagnostics.Process casPolProcess = new System.Diagnostics.Process();
             casPolProcess.EnableRaisingEvents = false;
             casPolProcess.StartInfo.UseShellExecute = false;
             casPolProcess.StartInfo.RedirectStandardOutput = true;

@@ -44,6 +44,8 @@ namespace SmartoolXIssuesFixer
 							msg = msg.Substring(iPositionN + 2); 
 							iPositionN = msg.IndexOf("\r\n", 0);
 						}while (-1 != iPositionN); 					
+						if (0 != msg.Length)
+							sWriter.WriteLine(sOffset + _Offset + msg);
 					}
 					else
 						sWriter.WriteLine(sOffset + _Offset + msg);

@@ -11,26 +11,26 @@ namespace SmartoolXIssuesFixer
 		private static readonly string IDS_OFFICE_DESC_RUS  = "Функции перевода в Microsoft ";
 		private static readonly string IDS_OFFICE_DESC_DEU  = "Übersetzungfunktionen in Microsoft ";
 		private static readonly string IDS_OFFICE_DESC_ENU = "Translation functions in Microsoft ";
-		private static readonly string IDS_OFFICE_DESC_SPA = "Les fonctions de traduction dans Microsoft ";
-		private static readonly string IDS_OFFICE_DESC_FRA  = "Funciones de traducción en Microsoft ";
+		private static readonly string IDS_OFFICE_DESC_SPA = "Funciones de traducción en Microsoft ";
+		private static readonly string IDS_OFFICE_DESC_FRA  = "Les fonctions de traduction dans Microsoft ";
 
 		private static readonly string IDS_PLN_MSO_F_RUS    = "SOLDEVIO для Microsoft Office";
 		private static readonly string IDS_PLN_MSO_F_DEU    = "SOLDEVIO für Microsoft Office";
 		private static readonly string IDS_PLN_MSO_F_ENU    = "SOLDEVIO for Microsoft Office";
-		private static readonly string IDS_PLN_MSO_F_SPA    = "SOLDEVIO pour Microsoft Office";
-		private static readonly string IDS_PLN_MSO_F_FRA    = "SOLDEVIO para Microsoft Office";
+		private static readonly string IDS_PLN_MSO_F_SPA    = "SOLDEVIO para Microsoft Office";
+		private static readonly string IDS_PLN_MSO_F_FRA    = "SOLDEVIO pour Microsoft Office";
 
 		private static readonly string IDS_PLN_MSO_E_RUS    = "SOLDEVIO Lite для Microsoft Office" ;
 		private static readonly string IDS_PLN_MSO_E_DEU    = "SOLDEVIO Lite für Microsoft Office" ;
 		private static readonly string IDS_PLN_MSO_E_ENU   = "SOLDEVIO Lite for Microsoft Office" ;
-		private static readonly string IDS_PLN_MSO_E_SPA    = "SOLDEVIO Lite pour Microsoft Office" ;
-		private static readonly string IDS_PLN_MSO_E_FRA    = "SOLDEVIO Lite para Microsoft Office" ;
+		private static readonly string IDS_PLN_MSO_E_SPA    = "SOLDEVIO Lite para Microsoft Office" ;
+		private static readonly string IDS_PLN_MSO_E_FRA    = "SOLDEVIO Lite pour Microsoft Office" ;
 
 		private static readonly string IDS_PLN_MSO_PTS_RUS  = "SOLDEVIO для Microsoft Office (PTS)" ;
 		private static readonly string IDS_PLN_MSO_PTS_DEU  = "SOLDEVIO für Microsoft Office (PTS)" ;
 		private static readonly string IDS_PLN_MSO_PTS_ENU = "SOLDEVIO for Microsoft Office (PTS)" ;
-		private static readonly string IDS_PLN_MSO_PTS_SPA  = "SOLDEVIO pour Microsoft Office (PTS)" ;
-		private static readonly string IDS_PLN_MSO_PTS_FRA  = "SOLDEVIO para Microsoft Office (PTS)" ;
+		private static readonly string IDS_PLN_MSO_PTS_SPA  = "SOLDEVIO para Microsoft Office (PTS)" ;
+		private static readonly string IDS_PLN_MSO_PTS_FRA  = "SOLDEVIO pour Microsoft Office (PTS)" ;
 
 		private static int			_LangID;
 		static LocalizedStrings()

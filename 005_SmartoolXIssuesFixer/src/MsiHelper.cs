@@ -38,6 +38,7 @@ namespace SmartoolXIssuesFixer
 		// and install it if not
 		public static bool CheckInstalledFeatures(string officeCLSID, List<OfficeProductHelper.SOfficeApp> appsList)
 		{
+			bool isOk = true;
 			try
 			{
 				IssuesFixerLog.WriteString(Messages.ADDIN_INACTIVE_MS_FEAT_CHECK, IssuesFixerLog.EWriteStringOp.EWSO_StartFun);
@@ -55,6 +56,7 @@ namespace SmartoolXIssuesFixer
 					 {
 							UInt32 ires = MsiConfigureFeature(officeCLSID, piaName, InstallState.INSTALLSTATE_LOCAL);
 							sTrace = (ires == 0) ? Messages.ADDIN_INACTIVE_MS_FEAT_INST : Messages.ADDIN_INACTIVE_MS_FEAT_NOT_INST;
+							isOk &= (ires == 0);
 							IssuesFixerLog.WriteString(string.Format(sTrace, piaName, ires));
 					}
 				});
@@ -65,8 +67,8 @@ namespace SmartoolXIssuesFixer
 				IssuesFixerLog.WriteString(Messages.OP_RESULT_FAIL, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
 				return false;
 			}
-			IssuesFixerLog.WriteString(Messages.OP_RESULT_OK, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
-			return true;
+			IssuesFixerLog.WriteString(isOk ? Messages.OP_RESULT_OK : Messages.OP_RESULT_FAIL, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
+			return isOk;
 		}
 	}
 }

@@ -44,6 +44,7 @@ namespace SmartoolXIssuesFixer
                     this._IsInstalledSoldevioProduct = (null != OfficeAddInHelper._SmatoolXPath) &&
                         (string.Empty != OfficeAddInHelper._SmatoolXPath) &&
                         GetSmartoolXAddins();
+                    soldevioFoldersKey.Close();
                 }
             }
             catch (Exception eX)
@@ -105,9 +106,12 @@ namespace SmartoolXIssuesFixer
                                         IssuesFixerLog.WriteString(string.Format(Messages.ADDIN_BUILT_IN_EXEC,
                                             this._SoldevioProdSuff, app.AppID));
                                     }
+                                    if (null != addinKey)
+                                        addinKey.Close();
                                 }
                             }
                         } //foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        officeKey.Close();
                     }
                 }
             }
@@ -165,6 +169,7 @@ namespace SmartoolXIssuesFixer
                                 IssuesFixerLog.WriteString(string.Format(Messages.ADDIN_DISABLED_REMOVED_OK,
                                     this._SoldevioProdSuff, app.AppID));
                             }
+                            disableItemsKey.Close();
                         }
                     }
                 }
@@ -230,9 +235,12 @@ namespace SmartoolXIssuesFixer
                                     {
                                         addinKey.SetValue("LoadBehavior", 3, RegistryValueKind.DWord);
                                     }
+                                    if (null != addinKey)
+                                        addinKey.Close();
                                 }
                             }
                         } //foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        officeKey.Close();
                     }
                 }
 
@@ -378,6 +386,8 @@ namespace SmartoolXIssuesFixer
                                 {
                                     RegistryKey vstoKey = uninstallKey.OpenSubKey(subKeyName);
                                     isFind = (null != vstoKey);
+                                    if (null != vstoKey)
+                                        vstoKey.Close();
                                     break;
                                 }
                             }
@@ -391,6 +401,7 @@ namespace SmartoolXIssuesFixer
                                     if (null != vstoKey)
                                     {
                                         isFind = "8.0.60816.0".CompareTo(Convert.ToString(vstoKey.GetValue("DisplayVersion"))) == 0;
+                                        vstoKey.Close();
                                         break;
                                     }
                                 }
@@ -476,7 +487,9 @@ namespace SmartoolXIssuesFixer
                         {
                             //ищем прямую регистарцию
                             if (fileName.Contains(app.AppID) &&
-                                ((string.Compare(IO.Path.GetExtension(fileName), ".dll", true)) == 0))
+                                ((string.Compare(IO.Path.GetExtension(fileName), ".dll", true)) == 0) &&
+                                IO.Path.GetFileName(fileName).StartsWith(OfficeAddInHelper.SMARTOOL_PREF, StringComparison.OrdinalIgnoreCase) &&
+                                !this._SmartoolXAddins.ContainsKey(app.AppID))
                             {
                                 this._SmartoolXAddins.Add(app.AppID, fileName);
                             }

@@ -82,7 +82,7 @@ namespace SmartoolXIssuesFixer
 						}
 						using (var productKey = uninstallKey.OpenSubKey(productKeyName))
 						{
-							string sProductName = System.Convert.ToString(productKey.GetValue("DisplayName"));
+							string sProductName = System.Convert.ToString(null != productKey ? productKey.GetValue("DisplayName") : null);
 							if (sProductName.IndexOf("Microsoft Office") != -1) // нашли MS Office
 							{
 								//Проверим, не является ли найденный элемент каким-либо из полулчленов MS Office
@@ -92,9 +92,10 @@ namespace SmartoolXIssuesFixer
 								{
 									// Проверяем версию, т.к. нас интересуют только продукты версия которых не ниже 12(2007)
 									string sVersion = System.Convert.ToString(productKey.GetValue("DisplayVersion"));
-									if ((-1 != sVersion.IndexOf('.')) && (System.Convert.ToInt32(sVersion.Substring(0, sVersion.IndexOf('.'))) >= 12))
+									int iVersion;
+									if ((-1 != sVersion.IndexOf('.')) && int.TryParse(sVersion.Substring(0, sVersion.IndexOf('.')), out iVersion) && (iVersion >= 12))
 									{
-										_OfficeVer = System.Convert.ToInt32(sVersion.Substring(0, sVersion.IndexOf('.')));
+										_OfficeVer = iVersion;
 										sMSOfficeGUID = productKeyName;
 										IssuesFixerLog.WriteString(string.Format(Messages.MS_OFFICE_FOUND, sProductName, sMSOfficeGUID));	
 									}
@@ -135,7 +136,8 @@ namespace SmartoolXIssuesFixer
 				{
 					string sVersion = System.Convert.ToString(appKey.GetValue(""));
 					sVersion = sVersion.Substring(sVersion.LastIndexOf('.')+ 1);
-					if ((sVersion != "") && (System.Convert.ToInt32(sVersion) >= 12))
+					int iVersion;
+					if ((sVersion != "") && int.TryParse(sVersion, out iVersion) && (iVersion >= 12))
 					{ 	//Версия 2007 и новее
 						soffApp.AppID = sAppID.Substring(0, sAppID.IndexOf('.'));
 						soffApp.AppVer = sVersion;

@@ -104,7 +104,12 @@ namespace SmartoolXIssuesFixer
 						for (UInt64 i = 0; i < count; i++)
 						{
 							IntPtr sessionData;
-							LsaGetLogonSessionData(iter, out sessionData);
+							if (0 != LsaGetLogonSessionData(iter, out sessionData))
+							{
+								// a session whose data can't be read (ended, no rights) is passed over
+								iter = (IntPtr)((long)iter + Marshal.SizeOf(typeof(LUID)));
+								continue;
+							}
 							SECURITY_LOGON_SESSION_DATA data =
 								(SECURITY_LOGON_SESSION_DATA)Marshal.PtrToStructure(
 									sessionData, typeof(SECURITY_LOGON_SESSION_DATA));

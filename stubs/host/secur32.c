@@ -1,15 +1,20 @@
 /*
  * Stand-in for Windows' LSA logon sessions (secur32.dll), which Mono on Linux does not have.
- * It reports one logon session, that of the calling Linux user, whose SID is S-1-5-21-<uid>.
+ * It reports the logon sessions of the Linux users whose uids the environment variable
+ * LSA_LOGON_SESSIONS lists (by default the calling user's), each with the SID S-1-5-21-<uid>.
+ * A session whose uid has no user account has ended: its data can no longer be read.
  * Built by WindowsHost.csproj as libsecur32.so and libSecur32.so, the names Mono probes for
  * "secur32.dll" and "Secur32.dll".
  */
+#include <pwd.h>
 #include <stdint.h>
 #include <stdlib.h>
+#include <string.h>
 #include <unistd.h>
 
 #define STATUS_SUCCESS 0u
 #define STATUS_NO_MEMORY 0xC0000017u
+#define STATUS_NO_SUCH_LOGON_SESSION 0xC000005Fu
 #define LOGON_TYPE_INTERACTIVE 2u
 
 typedef struct { uint32_t LowPart; uint32_t HighPart; } LUID;
@@ -42,19 +47,30 @@ typedef struct {
 
 uint32_t LsaEnumerateLogonSessions(uint64_t *logonSessionCount, LUID **logonSessionList)
 {
-    LUID *session = calloc(1, sizeof *session);
-    if (session == NULL)
+    const char *listed = getenv("LSA_LOGON_SESSIONS");
+    char *end;
+    uint64_t count = 0;
+    /* Each listed uid takes at least a digit and a separator. */
+    LUID *sessions = calloc(listed != NULL ? strlen(listed) / 2 + 1 : 1, sizeof *sessions);
+    if (sessions == NULL)
         return STATUS_NO_MEMORY;
-    session->LowPart = (uint32_t)getuid();
-    *logonSessionCount = 1;
-    *logonSessionList = session;
+    if (listed == NULL)
+        sessions[count++].LowPart = (uint32_t)getuid();
+    else
+        for (unsigned long uid = strtoul(listed, &end, 10); end != listed; uid = strtoul(listed = end, &end, 10))
+            sessions[count++].LowPart = (uint32_t)uid;
+    *logonSessionCount = count;
+    *logonSessionList = sessions;
     return STATUS_SUCCESS;
 }
 
 uint32_t LsaGetLogonSessionData(const LUID *logonId, SECURITY_LOGON_SESSION_DATA **logonSessionData)
 {
     /* One block, so that one LsaFreeReturnBuffer frees the data and its SID. */
-    struct { SECURITY_LOGON_SESSION_DATA data; SID sid; } *block = calloc(1, sizeof *block);
+    struct { SECURITY_LOGON_SESSION_DATA data; SID sid; } *block;
+    if (getpwuid(logonId->LowPart) == NULL)
+        return STATUS_NO_SUCH_LOGON_SESSION;
+    block = calloc(1, sizeof *block);
     if (block == NULL)
         return STATUS_NO_MEMORY;
     block->sid.Revision = 1;
