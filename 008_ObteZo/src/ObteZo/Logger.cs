@@ -27,7 +27,11 @@ namespace ObteZo
                         System.IO.FileAccess.Write, 
                         System.IO.FileShare.ReadWrite /*разрешаем писать и читать логгер когда открыт*/);
 
+                    if (logFile != null)
+                        logFile.Close(); // writer прежнего Logger'а заменяется новым
                     logFile = new StreamWriter(stream, Encoding.Unicode);
+                    openLoggers++;
+                    counted = true;
                     WriteDelimitr(null);
                     #endregion
                 }
@@ -87,12 +91,19 @@ namespace ObteZo
             static readonly String LINE_FMT = "{0} PID:{1};TID:{2};{3}"; // дата;pid;tid - сообщение
             static readonly String EXP_FMT = "{0} PID:{1};TID:{2};EXCEPTION:{3}"; // дата;pid;tid - полное сообщение
             static TextWriter logFile; // файл который будет сохранятся
+            static int openLoggers; // Logger'ы, которые пишут в logFile и ещё не освобождены
+            bool counted; // этот Logger учтён в openLoggers
             static readonly string trace = "-------------------------------------------------";// строка-разделитель записей при создании логирования
 
             #region IDisposable Members
             public void Dispose()
             {
-                if (logFile != null)
+                if (counted)
+                {
+                    counted = false;
+                    openLoggers--;
+                }
+                if (logFile != null && openLoggers == 0)
                 {
                     logFile.Close();
                     logFile = null;

@@ -46,7 +46,7 @@ namespace TellaTra
                 dllName = "";
 
                 // get the .dll's filename
-                dllName = InteropDir + args.Name.Substring(0, args.Name.IndexOf(",")) + ".dll";
+                dllName = InteropDir + args.Name.Split(',')[0] + ".dll";
 
                 // If the assembly is in the specified path, return it.
                 try
