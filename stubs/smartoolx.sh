@@ -5,7 +5,7 @@
 set -euo pipefail
 stubs=$(cd "$(dirname "$0")" && pwd)
 machine=${1:-$(mktemp -d)}
-exe=${SMARTOOLX_EXE:-$stubs/../005_SmartoolXIssuesFixer/bin/Debug/net48/SmartoolXIssuesFixer.exe}
+exe=${SMARTOOLX_EXE:-$stubs/../SmartoolXIssuesFixer/bin/Debug/net48/SmartoolXIssuesFixer.exe}
 
 [ -d "$machine/registry" ] || "$stubs/machine.sh" "$machine"
 machine=$(cd "$machine" && pwd)
