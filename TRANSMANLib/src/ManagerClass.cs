@@ -5,44 +5,6 @@ namespace TRANSMANLib
     using System.Runtime.InteropServices.ComTypes;
     
     
-    [Guid("7391EECD-10E2-4565-B5F6-E1F2CED5D8EF")]
-    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    [ComImport()]
-    public interface IIxdatraTransMan : IIxdatraTransBase
-    {
-        
-        [DispId(3)]
-        void Stop();
-        
-        [DispId(5)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_PropertyName([In()] int nIndex);
-        
-        [DispId(6)]
-        int get_PropertyType([In()] int nIndex);
-        
-        [DispId(7)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_PropertyDisplayName([In()] int nIndex);
-        
-        [DispId(16)]
-        void Translate([In()] int nSrcFmtId, [In()] int nTgtFmtId, [In()] [MarshalAs(UnmanagedType.Struct)] object Source, [In()] [MarshalAs(UnmanagedType.Struct)] object Target, [In()] bool bSync, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Direction, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RangesIn, [In()] [MarshalAs(UnmanagedType.IDispatch)] object RangesOut);
-        
-        [DispId(19)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IIxdatraIFConverter get_Converter([In()] [MarshalAs(UnmanagedType.Struct)] object Source);
-        
-        [DispId(21)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IIxdatraIFProcessor get_Processor([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
-        
-        [DispId(22)]
-        bool get_IsProcessorActive([In()] short nIndex);
-        
-        [DispId(22)]
-        void set_IsProcessorActive([In()] short nIndex, [In()] bool pVal);
-    }
-    
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("318B3AD5-5651-4F7A-A7DC-B58BBF3319FE")]
@@ -88,45 +50,5 @@ namespace TRANSMANLib
         public virtual extern event IIxdatraTransEvents_TextChangeEventHandler TextChange;
         
         public virtual extern event IIxdatraTransEvents_ProgressChangeEventHandler ProgressChange;
-    }
-    
-    public enum tagIFSTATE
-    {
-        
-        IFSTATE_OK = 0,
-        
-        IFSTATE_RUNNING = 1,
-        
-        IFSTATE_STOPPED = 2,
-        
-        IFSTATE_ERROR = 32768,
-        
-        IFSTATE_ERROR_UNKNOWN = 32769,
-        
-        IFSTATE_ERROR_ENDOFFILE = 32770,
-        
-        IFSTATE_ERROR_WRITE = 32771,
-        
-        IFSTATE_ERROR_READ = 32772,
-        
-        IFSTATE_ERROR_TRANSLATION_DEPLETE = 32773,
-    }
-    
-    public enum tagIFPROPTYPE
-    {
-        
-        IFPROPTYPE_STRING = 0,
-        
-        IFPROPTYPE_FILENAME = 1,
-        
-        IFPROPTYPE_INT = 2,
-        
-        IFPROPTYPE_BOOLEAN = 3,
-        
-        IFPROPTYPE_IUNKNOWN = 4,
-        
-        IFPROPTYPE_ENUM = 5,
-        
-        IFPROPTYPE_SAFEARRAY = 6,
     }
 }

@@ -3,19 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace IMCommonCtrlLib;
 
-[GuidAttribute("E95E109F-3A88-40E2-8429-0546C20874E6")]
-[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
-[ComImport]
-public interface IAdviser
-{
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    void Advise([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
-
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    void UnAdvise();
-}
-
 [GuidAttribute("C0910FF7-93AB-4105-B6C5-A673830DAFED")]
 [ClassInterface(ClassInterfaceType.None)]
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -54,38 +41,4 @@ public class SoldevioPluginMessageStorageClass : ISoldevioPluginMessageStorage, 
 
     [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern event _ISoldevioPluginMessageStorageEvents_OnAddContactEventHandler OnAddContact;
-}
-
-[TypeLibType(TypeLibTypeFlags.FHidden)]
-[ClassInterface(ClassInterfaceType.None)]
-public sealed class _ISoldevioPluginMessageStorageEvents_SinkHelper : _ISoldevioPluginMessageStorageEvents
-{
-    public _ISoldevioPluginMessageStorageEvents_OnNewMessageEventHandler m_OnNewMessageDelegate;
-
-    public _ISoldevioPluginMessageStorageEvents_OnAddContactEventHandler m_OnAddContactDelegate;
-
-    public int m_dwCookie;
-
-    public void OnNewMessage(string a)
-    {
-        if (m_OnNewMessageDelegate != null)
-        {
-            m_OnNewMessageDelegate(a);
-        }
-    }
-
-    public void OnAddContact(string a)
-    {
-        if (m_OnAddContactDelegate != null)
-        {
-            m_OnAddContactDelegate(a);
-        }
-    }
-
-    internal _ISoldevioPluginMessageStorageEvents_SinkHelper()
-    {
-        m_dwCookie = 0;
-        m_OnNewMessageDelegate = null;
-        m_OnAddContactDelegate = null;
-    }
 }
