@@ -2,7 +2,7 @@ namespace FenteTia {
   /// <summary>Declaration of interface ISoldevioCompressor2</summary>
   [System.Runtime.InteropServices.GuidAttribute("D6C1E213-FC51-49F0-8EA8-F500867797D8")]
   [System.Runtime.InteropServices.ComImportAttribute()]
-  [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+  [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
   public interface ISoldevioCompressor2 : ISoldevioCompressor {
     
     new void Compress(

@@ -2,7 +2,7 @@ namespace FenteTia {
   /// <summary>Declaration of interface ISoldevioCtlAlgorithms3</summary>
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.GuidAttribute("9AB85F9C-18D7-4936-97BA-A5F5D4F2FA73")]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface ISoldevioCtlAlgorithms3 : ISoldevioCtlAlgorithms2 {
     
     [System.Runtime.InteropServices.DispIdAttribute(1)]

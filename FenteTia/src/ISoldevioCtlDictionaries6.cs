@@ -6,7 +6,7 @@ namespace FenteTia
 {
     [ComImport()]
     [Guid("244288F4-4C28-4D07-B187-F9A7CA706DD1")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDictionaries6 : ISoldevioCtlDictionaries5
     {
         [DispId(1)]

@@ -5,7 +5,7 @@ namespace FenteTia
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1AFE6D24-E875-492D-8B9D-C606202DDD0C")]
     [ComImport()]
     public interface ISoldevioCtlDictionary2 : ISoldevioCtlDictionary

@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("08B783A4-8043-11DF-BE98-E581DFD72085"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("08B783A4-8043-11DF-BE98-E581DFD72085"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDirection10 : ISoldevioCtlDirection9
     {
         [DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("14F801EA-55D6-4294-B85E-77FB27E2A718")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDirection11 : ISoldevioCtlDirection10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace FenteTia
 {
 	[Guid("08C56814-62F7-49BA-B98A-A20F36E34AF8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ISoldevioCtlDirection2 : ISoldevioCtlDirection
 	{

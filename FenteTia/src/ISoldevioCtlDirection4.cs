@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("B4CD2D63-FF3B-4FB5-91E1-482747256FC3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B4CD2D63-FF3B-4FB5-91E1-482747256FC3")]
     public interface ISoldevioCtlDirection4 : ISoldevioCtlDirection3
     {
         [DispId(1)]

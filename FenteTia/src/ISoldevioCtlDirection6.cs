@@ -2,7 +2,7 @@ namespace FenteTia {
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("F18BE389-3135-4D9E-AACE-27BB9C355C60")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISoldevioCtlDirection6 : ISoldevioCtlDirection5 {

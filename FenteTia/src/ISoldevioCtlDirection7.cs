@@ -1,7 +1,7 @@
 namespace FenteTia {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("199D18AB-4B7D-4D1B-9D14-1BB06786E318")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDirection7 : ISoldevioCtlDirection6 {
         [System.Runtime.InteropServices.DispId(1)]
         int DirID { [System.Runtime.InteropServices.DispId(1), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }

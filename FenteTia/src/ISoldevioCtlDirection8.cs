@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [Guid("9F7EEDE7-D479-45B5-8318-29C0AE0C57C4")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface ISoldevioCtlDirection8 : ISoldevioCtlDirection7
 {

@@ -5,7 +5,7 @@ namespace FenteTia;
 
 [global::System.Runtime.InteropServices.ComImport]
 [global::System.Runtime.InteropServices.Guid("A659EF0E-55C3-4908-AC41-ECC5A76C6FEE")]
-[global::System.Runtime.InteropServices.TypeLibType((short)4160)]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 public interface ISoldevioCtlDirection9 : ISoldevioCtlDirection8
 {
 	[global::System.Runtime.InteropServices.DispId(1)]

@@ -3,7 +3,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("420C31F5-89DE-4878-AAA4-E00C709F56F1"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("420C31F5-89DE-4878-AAA4-E00C709F56F1"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDirections3 : ISoldevioCtlDirections2
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -3,7 +3,7 @@ namespace FenteTia {
 	using System;
 	
 	
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("6F0AAEE0-800F-4163-B20A-82E9AF5EC136")]
 	[ComImport()]
 	public interface ISoldevioCtlDirections5 : ISoldevioCtlDirections4 {

@@ -5,7 +5,7 @@ namespace FenteTia
 
     [ComImport()]
     [Guid("556CB971-EAB8-4EB5-8C83-5BEDB8E6CC07")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDirections6 : ISoldevioCtlDirections5
     {
         

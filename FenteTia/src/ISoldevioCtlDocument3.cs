@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("16B68AA6-D5B1-4E91-8147-B411A0D3BCE3"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("16B68AA6-D5B1-4E91-8147-B411A0D3BCE3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDocument3 : ISoldevioCtlDocument2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F2A41BE6-3EBA-4844-AA1A-FDA3C17309EF"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("F2A41BE6-3EBA-4844-AA1A-FDA3C17309EF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlDocument4 : ISoldevioCtlDocument3
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

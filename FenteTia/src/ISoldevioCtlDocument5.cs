@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("9D32F293-86E6-47B9-A422-C7CD8C7E31A8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9D32F293-86E6-47B9-A422-C7CD8C7E31A8")]
     public interface ISoldevioCtlDocument5 : ISoldevioCtlDocument4
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("8B56FAAF-1AA9-400E-A1D3-6BA65EBA9BDF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8B56FAAF-1AA9-400E-A1D3-6BA65EBA9BDF")]
     public interface ISoldevioCtlDocument6 : ISoldevioCtlDocument5
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("B5EA915D-E2EC-404D-A30E-5407C734817C"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("B5EA915D-E2EC-404D-A30E-5407C734817C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlParser
     {
         [DispId(1)]

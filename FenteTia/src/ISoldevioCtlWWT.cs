@@ -4,7 +4,7 @@ namespace FenteTia {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1EDF098C-3465-4E6F-A116-BC3C97AAB361")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlWWT {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -44,7 +44,7 @@ namespace FenteTia {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6FC85ABE-DF58-4C99-8639-AB1E6EE7E1A6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioCtlWWT2 : FenteTia.ISoldevioCtlWWT {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -3,7 +3,7 @@ namespace FenteTia {
     
     
     [Guid("31B2C04D-5E3B-4C78-92CB-7A93D0BE0DB5")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISoldevioDictEdit
     {

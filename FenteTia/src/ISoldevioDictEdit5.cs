@@ -5,7 +5,7 @@ namespace FenteTia
 
     [ComImport()]
     [Guid("3580C120-E601-411A-9A31-488389550A06")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioDictEdit5 : ISoldevioDictEditNoGUI
     {
 

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace FenteTia
 {
 	[Guid("3BB3DAF9-30F8-4284-86A6-B08274A8175D")]
-	[ComImport, TypeLibType(4160)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ISoldevioDictEdit6 : ISoldevioDictEdit5
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

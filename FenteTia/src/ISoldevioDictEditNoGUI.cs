@@ -4,7 +4,7 @@ namespace FenteTia
    
    [System.Runtime.InteropServices.GuidAttribute("DEB64549-B4A4-416D-9347-3DDE8CF781C0")]
    [System.Runtime.InteropServices.ComImportAttribute()]
-   [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+   [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
    public interface ISoldevioDictEditNoGUI : ISoldevioDictEdit4
    {
       

@@ -2,7 +2,7 @@ namespace FenteTia
 {
    [System.Runtime.InteropServices.GuidAttribute("A8A7028C-3187-49F0-B72C-3A2463743F74")]
    [System.Runtime.InteropServices.ComImportAttribute()]
-   [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+   [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
    public interface ISoldevioDictEditUtils
    {
       [System.Runtime.InteropServices.DispIdAttribute(41)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace FenteTia
 {
-    [ComImport, Guid("49CBDFA5-0DB5-4237-ADFF-B124BBA40F97"), TypeLibType((short)4160)]
+    [ComImport, Guid("49CBDFA5-0DB5-4237-ADFF-B124BBA40F97"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioRanges2 : ISoldevioRanges
     {
         [DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia {
     
     [ComImportAttribute()]
     [GuidAttribute("5F9DF4A6-43B0-47E5-879C-DE5E28E3FFF5")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioSvrDirection {
         
         [DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1040), ComImport, Guid("DC4ABCFC-3B87-488F-877D-6EB248A0D9E2")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("DC4ABCFC-3B87-488F-877D-6EB248A0D9E2")]
     public interface ISoldevioSvrDirection3 : ISoldevioSvrDirection2
     {
         [DispId(1)]
@@ -51,7 +51,7 @@ namespace FenteTia
         void Translate3([In, Out, MarshalAs(UnmanagedType.Struct)] ref object varRngData);
     }
 
-    [Guid("73CD85E1-41C0-429F-9D03-C856603E2830"), ComImport, TypeLibType(0x1040)]
+    [Guid("73CD85E1-41C0-429F-9D03-C856603E2830"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISoldevioSvrDirection4 : ISoldevioSvrDirection3
     {
         [DispId(1)]

@@ -2,7 +2,7 @@ namespace FenteTia
 {
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("44B96666-922D-4EF2-AFA5-81C89F96F10B")]
-	[System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface ISoldevioSvrParsers
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime), System.Runtime.InteropServices.DispId(1)]

@@ -4,7 +4,7 @@ namespace FenteTia
 	/// Object of this class let to get parser (or parsers) by sl's id.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.TypeLibType(2)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("BF82C22A-61C8-4659-B197-E18C65059E83")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class SoldevioSvrParsersIPClass : FenteTia.ISoldevioSvrParsers, SoldevioSvrParsersIP

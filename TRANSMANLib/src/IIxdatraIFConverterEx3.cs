@@ -6,7 +6,7 @@ namespace TRANSMANLib
 {
 	[ComImport]
 	[Guid("FDA767A0-3C9D-440E-A9BC-58C2E888643A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IIxdatraIFConverterEx3 : IIxdatraIFConverterEx2
 	{
 		[IndexerName("Property")]

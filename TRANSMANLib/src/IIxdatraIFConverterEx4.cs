@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace TRANSMANLib
 {
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("8E1B8DFB-3EA6-4073-A5A1-7ECD83A3BB03")]
 	public interface IIxdatraIFConverterEx4 : IIxdatraIFConverterEx3
 	{

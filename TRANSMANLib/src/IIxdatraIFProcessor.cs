@@ -6,7 +6,7 @@ namespace TRANSMANLib
 {
 	[ComImport]
 	[Guid("7C8484B7-F983-4BF9-B24C-FD26A690C3C7")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IIxdatraIFProcessor : IIxdatraTransBase
 	{
 		[IndexerName("Property")]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace TRANSMANLib
 {
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("435CFE0C-1B0B-472A-A8CE-F38B63C8D09B")]
 	public interface IIxdatraIFTranslator : IIxdatraTransBase
 	{

@@ -6,7 +6,7 @@ namespace TRANSMANLib
 {
 	[ComImport]
 	[Guid("0650D13D-2C72-4099-ADD9-991130A96C50")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IIxdatraTransBase
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace TRANSMANLib
 {
 	[ComImport]
 	[Guid("BCB8F9A6-11B6-449F-8E91-488C8C8EA02C")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IIxdatraTransEvents
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
