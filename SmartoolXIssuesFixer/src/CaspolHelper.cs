@@ -13,16 +13,16 @@ namespace SmartoolXIssuesFixer
         /// <summary>
         /// see MSDN for detail info
         /// </summary>
-        /// <param name="CASPoliceItem"></param>
-        public static bool CheckCASPolicy(string CASPoliceItem)
+        /// <param name="CASPolicyItem"></param>
+        public static bool CheckCASPolicy(string CASPolicyItem)
         {
             try
             {
                 IssuesFixerLog.WriteString(Messages.ADDIN_INACTIVE_CASPOL_CHECK, IssuesFixerLog.EWriteStringOp.EWSO_StartFun);
-                if (!FindCASPlocicy(CASPoliceItem))
+                if (!FindCASPolicy(CASPolicyItem))
                 {
                     //создаем CAS-policy
-                    if (!SetCASPolicy(CASPoliceItem))
+                    if (!SetCASPolicy(CASPolicyItem))
                     {
                         IssuesFixerLog.WriteString(Messages.OP_RESULT_FAIL, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
                         return false;
@@ -43,8 +43,8 @@ namespace SmartoolXIssuesFixer
         /// <summary>
         /// добавит CAS-выключения для (урла, пути)
         /// </summary>
-        /// <param name="CASPoliceItem">путь или урл, который будет последействован</param>
-        private static bool SetCASPolicy(string CASPoliceItem)
+        /// <param name="CASPolicyItem">путь или урл, который будет последействован</param>
+        private static bool SetCASPolicy(string CASPolicyItem)
         {
             using System.Diagnostics.Process casPolProcess = new System.Diagnostics.Process();
 
@@ -52,7 +52,7 @@ namespace SmartoolXIssuesFixer
             casPolProcess.StartInfo.UseShellExecute = false;
             casPolProcess.StartInfo.RedirectStandardOutput = true;
             casPolProcess.StartInfo.FileName = CaspolHelper.CASPOL_EXE;
-            string safeItem = (CASPoliceItem ?? string.Empty).Replace("\"", string.Empty);
+            string safeItem = (CASPolicyItem ?? string.Empty).Replace("\"", string.Empty);
             casPolProcess.StartInfo.Arguments = "-pp off -m -ag All_Code -url \"" + safeItem + "*\" FullTrust" +
                 " -n \"SmartoolX\" -d \"SmartoolX\"";
             string format = Messages.ADDIN_INACTIVE_EXEC_CASPOL;
@@ -62,15 +62,15 @@ namespace SmartoolXIssuesFixer
             casPolProcess.WaitForExit();
             IssuesFixerLog.WriteString(output);
             IssuesFixerLog.WriteString(Messages.OP_RESULT_OK, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
-            return FindCASPlocicy(CASPoliceItem) && (-1 != output.IndexOf("success", StringComparison.OrdinalIgnoreCase));
+            return FindCASPolicy(CASPolicyItem) && (-1 != output.IndexOf("success", StringComparison.OrdinalIgnoreCase));
         }
 
 
         /// <summary>
         /// запустит CAS-проверку
         /// </summary>
-        /// <param name="CASPoliceItem">путь или урл, который будет проверен</param>
-        private static bool FindCASPlocicy(string CASPoliceItem)
+        /// <param name="CASPolicyItem">путь или урл, который будет проверен</param>
+        private static bool FindCASPolicy(string CASPolicyItem)
         {
             using System.Diagnostics.Process casPolProcess = new System.Diagnostics.Process();
             casPolProcess.EnableRaisingEvents = false;
@@ -85,7 +85,7 @@ namespace SmartoolXIssuesFixer
             casPolProcess.WaitForExit();
             IssuesFixerLog.WriteString(output);
             IssuesFixerLog.WriteString(Messages.OP_RESULT_OK, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
-            return (-1 != output.IndexOf(CASPoliceItem));
+            return (-1 != output.IndexOf(CASPolicyItem));
         }
 
         #endregion Public Methods

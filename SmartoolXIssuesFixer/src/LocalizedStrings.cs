@@ -62,7 +62,7 @@ namespace SmartoolXIssuesFixer
 				return "";
 			}
 		}
-		public static string FullPluginFrendlyName
+		public static string FullPluginFriendlyName
 		{
 			get
 			{
@@ -77,7 +77,7 @@ namespace SmartoolXIssuesFixer
 				return "";
 			}
 		}
-		public static string EasyPluginFrendlyName
+		public static string EasyPluginFriendlyName
 		{
 			get
 			{
@@ -92,7 +92,7 @@ namespace SmartoolXIssuesFixer
 				return "";
 			}
 		}
-		public static string PTSPluginFrendlyName
+		public static string PTSPluginFriendlyName
 		{
 			get
 			{

@@ -19,7 +19,7 @@ namespace SmartoolXIssuesFixer
 
         private OfficeProductHelper _officeHelper = null;
 
-        private static string _SmatoolXPath;
+        private static string _SmartoolXPath;
         private string _SoldevioProdSuff;
         private bool _IsInstalledSoldevioProduct = false;
         Dictionary<string, string> _SmartoolXAddins;
@@ -40,9 +40,9 @@ namespace SmartoolXIssuesFixer
 
                 if (null != soldevioFoldersKey)
                 {
-                    OfficeAddInHelper._SmatoolXPath = Convert.ToString(soldevioFoldersKey.GetValue("OfficeX" + this._SoldevioProdSuff));
-                    this._IsInstalledSoldevioProduct = (null != OfficeAddInHelper._SmatoolXPath) &&
-                        (string.Empty != OfficeAddInHelper._SmatoolXPath) &&
+                    OfficeAddInHelper._SmartoolXPath = Convert.ToString(soldevioFoldersKey.GetValue("OfficeX" + this._SoldevioProdSuff));
+                    this._IsInstalledSoldevioProduct = (null != OfficeAddInHelper._SmartoolXPath) &&
+                        (string.Empty != OfficeAddInHelper._SmartoolXPath) &&
                         GetSmartoolXAddins();
                     soldevioFoldersKey.Close();
                 }
@@ -69,7 +69,7 @@ namespace SmartoolXIssuesFixer
                     RegistryKey officeKey = Registry.Users.OpenSubKey(userSid + @"\Software\Microsoft\Office", true);
                     if (null != officeKey)
                     {
-                        foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                         {
                             if (this._SmartoolXAddins.ContainsKey(app.AppID))
                             {
@@ -88,17 +88,17 @@ namespace SmartoolXIssuesFixer
 
                                     if ((null == addinKey) && this._SmartoolXAddins.ContainsKey(app.AppID))
                                     {
-                                        string frendlyName = (this._SoldevioProdSuff != "PTS") ?
+                                        string friendlyName = (this._SoldevioProdSuff != "PTS") ?
                                             (this._SmartoolXAddins[app.AppID].Contains("Easy") ?
-                                            LocalizedStrings.EasyPluginFrendlyName :
-                                            LocalizedStrings.FullPluginFrendlyName) :
-                                            LocalizedStrings.PTSPluginFrendlyName;
+                                            LocalizedStrings.EasyPluginFriendlyName :
+                                            LocalizedStrings.FullPluginFriendlyName) :
+                                            LocalizedStrings.PTSPluginFriendlyName;
                                         
                                         //создание ключей
                                         addinKey = officeKey.CreateSubKey(addinKeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                                         addinKey.SetValue("CommandLineSafe", 1, RegistryValueKind.DWord);
                                         addinKey.SetValue("Description", LocalizedStrings.PluginDescription + app.AppID, RegistryValueKind.String);
-                                        addinKey.SetValue("FriendlyName", frendlyName, RegistryValueKind.String);
+                                        addinKey.SetValue("FriendlyName", friendlyName, RegistryValueKind.String);
                                         addinKey.SetValue("Manifest", this._SmartoolXAddins[app.AppID] +
                                             (this._Is_VSTO_30_Uses ? "" : ".manifest"), RegistryValueKind.String);
                                         addinKey.SetValue("LoadBehavior", 3, RegistryValueKind.DWord);
@@ -110,7 +110,7 @@ namespace SmartoolXIssuesFixer
                                         addinKey.Close();
                                 }
                             }
-                        } //foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        } //foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                         officeKey.Close();
                     }
                 }
@@ -139,7 +139,7 @@ namespace SmartoolXIssuesFixer
                 System.Console.Write(Messages.ADDIN_DISABLE_BEGIN);
                 IssuesFixerLog.WriteString(Messages.ADDIN_DISABLE_BEGIN, IssuesFixerLog.EWriteStringOp.EWSO_StartFun);
 
-                foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                 {
                     foreach (string userSid in RegistryHelper.LoggedUsersSids)
                     {
@@ -214,7 +214,7 @@ namespace SmartoolXIssuesFixer
                     RegistryKey officeKey = Registry.Users.OpenSubKey(userSid + @"\Software\Microsoft\Office", true);
                     if (null != officeKey)
                     {
-                        foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                         {
                             if (this._SmartoolXAddins.ContainsKey(app.AppID))
                             {
@@ -239,18 +239,18 @@ namespace SmartoolXIssuesFixer
                                         addinKey.Close();
                                 }
                             }
-                        } //foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        } //foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                         officeKey.Close();
                     }
                 }
 
-                if (!MsiHelper.CheckInstalledFeatures(this._officeHelper.OfficeGuid, this._officeHelper.Aplications))
+                if (!MsiHelper.CheckInstalledFeatures(this._officeHelper.OfficeGuid, this._officeHelper.Applications))
                 {
                     checkResult |= EInActiveStateFail.EISF_Feat; 
                     checkResult &= ~EInActiveStateFail.EISF_Ok;
                 }
 
-                if (!CaspolHelper.CheckCASPolicy(OfficeAddInHelper._SmatoolXPath))
+                if (!CaspolHelper.CheckCASPolicy(OfficeAddInHelper._SmartoolXPath))
                 {
                     checkResult |= EInActiveStateFail.EISF_CAS;
                     checkResult &= ~EInActiveStateFail.EISF_Ok;
@@ -323,7 +323,7 @@ namespace SmartoolXIssuesFixer
             
                 List<string> referencedAssemblies = new List<string>();
                 //выгрузим полный список
-                string assemblyPath = OfficeAddInHelper._SmatoolXPath +
+                string assemblyPath = OfficeAddInHelper._SmartoolXPath +
                     string.Format(@"SmartoolX{0}.BaseAddin.dll", this._SoldevioProdSuff);
                 System.Reflection.AssemblyName[] refAsmNames = System.Reflection.Assembly.
                     ReflectionOnlyLoadFrom(assemblyPath).
@@ -442,7 +442,7 @@ namespace SmartoolXIssuesFixer
             //искомому типу из переданной библиотеки нет в списках каталога библиотек
             if (interopName.StartsWith("interop", StringComparison.OrdinalIgnoreCase))
             {
-                foreach (string interopFileName in IO.Directory.GetFiles(OfficeAddInHelper._SmatoolXPath))
+                foreach (string interopFileName in IO.Directory.GetFiles(OfficeAddInHelper._SmartoolXPath))
                 {
                     string interopFileNameWithoutExt = IO.Path.GetFileNameWithoutExtension(interopFileName);
                     if (string.Compare(interopFileNameWithoutExt, interopName, true) == 0)
@@ -466,9 +466,9 @@ namespace SmartoolXIssuesFixer
             {
                 //попробуем найти аддины vsto формата ... сначала
                 _Is_VSTO_30_Uses = true;
-                foreach (string fileName in IO.Directory.GetFiles(OfficeAddInHelper._SmatoolXPath))
+                foreach (string fileName in IO.Directory.GetFiles(OfficeAddInHelper._SmartoolXPath))
                 {
-                    foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                    foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                     {
                         if (fileName.Contains(app.AppID) &&
                             ((string.Compare(IO.Path.GetExtension(fileName), ".vsto", true)) == 0))
@@ -481,9 +481,9 @@ namespace SmartoolXIssuesFixer
                 if (0 == this._SmartoolXAddins.Count)
                 {
                     _Is_VSTO_30_Uses = false;
-                    foreach (string fileName in IO.Directory.GetFiles(OfficeAddInHelper._SmatoolXPath))
+                    foreach (string fileName in IO.Directory.GetFiles(OfficeAddInHelper._SmartoolXPath))
                     {
-                        foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Aplications)
+                        foreach (OfficeProductHelper.SOfficeApp app in this._officeHelper.Applications)
                         {
                             //ищем прямую регистарцию
                             if (fileName.Contains(app.AppID) &&

@@ -10,7 +10,7 @@ namespace SmartoolXIssuesFixer
 	/// </summary>
 	class OfficeProductHelper
 	{
-		private List<SOfficeApp>	_Aplications; // List of installed office apps
+		private List<SOfficeApp>	_Applications; // List of installed office apps
 		private string				_MSOfficeGUID;
 		private int					_OfficeVer;
 		internal enum				EOfficeApps { Word, Excel, Outlook, PowerPoint };
@@ -32,7 +32,7 @@ namespace SmartoolXIssuesFixer
 				IssuesFixerLog.WriteString(Messages.MS_OFFICE_CHECK, IssuesFixerLog.EWriteStringOp.EWSO_StartFun);
 				Console.Write(Messages.MS_OFFICE_CHECK);
 
-				_Aplications = new List<SOfficeApp>();
+				_Applications = new List<SOfficeApp>();
 				_MSOfficeGUID = FindOfficeProduct();
 				if (string.Empty != _MSOfficeGUID)
 				{
@@ -42,7 +42,7 @@ namespace SmartoolXIssuesFixer
 						app = IsInstalled(eAppID);
 
 						if (null != app.AppID)
-							_Aplications.Add(app);
+							_Applications.Add(app);
 					}
 				}
 			}
@@ -50,9 +50,9 @@ namespace SmartoolXIssuesFixer
 			{
 				IssuesFixerLog.WriteException(exp);
 			}
-			IssuesFixerLog.WriteString(_Aplications.Count > 0 ? Messages.RESULT_OK : Messages.RESULT_FAIL, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
-			System.Console.WriteLine(_Aplications.Count > 0 ? Messages.RESULT_OK : Messages.RESULT_NOT_INSTALLED);
-			return _Aplications.Count > 0;
+			IssuesFixerLog.WriteString(_Applications.Count > 0 ? Messages.RESULT_OK : Messages.RESULT_FAIL, IssuesFixerLog.EWriteStringOp.EWSO_EndFun);
+			System.Console.WriteLine(_Applications.Count > 0 ? Messages.RESULT_OK : Messages.RESULT_NOT_INSTALLED);
+			return _Applications.Count > 0;
 		}
 		private string FindOfficeProduct()
 		{
@@ -149,9 +149,9 @@ namespace SmartoolXIssuesFixer
 			return soffApp;
 		}
 
-		public List<SOfficeApp> Aplications
+		public List<SOfficeApp> Applications
 		{
-			get { return _Aplications; }
+			get { return _Applications; }
 		}
 		public string OfficeGuid
 		{

@@ -32,7 +32,7 @@ namespace ObteZo
                     logFile = new StreamWriter(stream, Encoding.Unicode);
                     openLoggers++;
                     counted = true;
-                    WriteDelimitr(null);
+                    WriteDelimiter(null);
                     #endregion
                 }
                 catch
@@ -74,7 +74,7 @@ namespace ObteZo
                 }
             }
 
-            public void WriteDelimitr(String Delim)
+            public void WriteDelimiter(String Delim)
             {
                 try
                 {
