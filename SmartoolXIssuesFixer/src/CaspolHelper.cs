@@ -55,8 +55,7 @@ namespace SmartoolXIssuesFixer
             string safeItem = (CASPolicyItem ?? string.Empty).Replace("\"", string.Empty);
             casPolProcess.StartInfo.Arguments = "-pp off -m -ag All_Code -url \"" + safeItem + "*\" FullTrust" +
                 " -n \"SmartoolX\" -d \"SmartoolX\"";
-            string format = Messages.ADDIN_INACTIVE_EXEC_CASPOL;
-            IssuesFixerLog.WriteString(string.Format(format, casPolProcess.StartInfo.Arguments), IssuesFixerLog.EWriteStringOp.EWSO_StartFun);
+            IssuesFixerLog.WriteString(string.Format(Messages.ADDIN_INACTIVE_EXEC_CASPOL, casPolProcess.StartInfo.Arguments), IssuesFixerLog.EWriteStringOp.EWSO_StartFun);
             casPolProcess.Start();
             string output = casPolProcess.StandardOutput.ReadToEnd();
             casPolProcess.WaitForExit();

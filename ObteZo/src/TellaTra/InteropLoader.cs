@@ -43,8 +43,6 @@ namespace TellaTra
             // Search for the assembly under folders
             foreach (string InteropDir in InteropDirectories)
             {
-                dllName = "";
-
                 // get the .dll's filename
                 dllName = InteropDir + args.Name.Split(',')[0] + ".dll";
 
